@@ -1,0 +1,261 @@
+namespace GarvaNia.Facturaxion.Timbrado {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class Informacion {
+        
+        private InformacionDocumento documentoField;
+        
+        private InformacionTimbre timbreField;
+        
+        private InformacionErrores erroresField;
+        
+        private string archivoField;
+        
+        private string xMLField;
+        
+        public Informacion() {
+            this.erroresField = new InformacionErrores();
+            this.timbreField = new InformacionTimbre();
+            this.documentoField = new InformacionDocumento();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public InformacionDocumento Documento {
+            get {
+                return this.documentoField;
+            }
+            set {
+                this.documentoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public InformacionTimbre Timbre {
+            get {
+                return this.timbreField;
+            }
+            set {
+                this.timbreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public InformacionErrores Errores {
+            get {
+                return this.erroresField;
+            }
+            set {
+                this.erroresField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Archivo {
+            get {
+                return this.archivoField;
+            }
+            set {
+                this.archivoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string XML {
+            get {
+                return this.xMLField;
+            }
+            set {
+                this.xMLField = value;
+            }
+        }
+
+
+        #region (Serialización/Deserialización - Métodos XML)
+
+        private static System.Xml.Serialization.XmlSerializer serializer;
+
+        private static System.Xml.Serialization.XmlSerializer Serializer {
+            get {
+                if ((Informacion.serializer == null)) {
+                    Informacion.serializer = new System.Xml.Serialization.XmlSerializer(typeof(Informacion));
+                }
+                return Informacion.serializer;
+            }
+        }
+
+        public virtual string Serialize(System.Text.Encoding encoding)
+        {
+            System.IO.StreamReader m_streamReader = null;
+            System.IO.MemoryStream m_memoryStream = null;
+            try {
+                m_memoryStream = new System.IO.MemoryStream();
+                var m_Settings = new System.Xml.XmlWriterSettings();
+                
+                m_Settings.Encoding = encoding;
+
+                var m_XmlWriter = System.Xml.XmlWriter.Create(m_memoryStream, m_Settings);
+                Serializer.Serialize(m_XmlWriter, this);
+                m_memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                m_streamReader = new System.IO.StreamReader(m_memoryStream);
+
+                return m_streamReader.ReadToEnd();
+            }
+            finally {
+                if ((m_streamReader != null)) {
+                    m_streamReader.Dispose();
+                }
+                if ((m_memoryStream != null)) {
+                    m_memoryStream.Dispose();
+                }
+            }
+        }
+
+        public virtual string Serialize()
+        {
+            return this.Serialize(System.Text.Encoding.UTF8);
+        }
+
+        public static bool Deserialize(string xml, out Informacion obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(xml);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string xml, out Informacion obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(xml, out obj, out exception);
+        }
+
+        public static Informacion Deserialize(string xml)
+        {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(xml);
+                return ((Informacion)(Serializer.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        public virtual bool SaveToFile(string fileName, System.Text.Encoding encoding, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName, encoding);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            return this.SaveToFile(fileName, System.Text.Encoding.UTF8, out exception);
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            SaveToFile(fileName, System.Text.Encoding.UTF8);
+        }
+
+        public virtual void SaveToFile(string fileName, System.Text.Encoding encoding)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize(encoding);
+                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, System.Text.Encoding encoding, out Informacion obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName, encoding);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out Informacion obj, out System.Exception exception)
+        {
+            return LoadFromFile(fileName, System.Text.Encoding.UTF8, out obj, out exception);
+        }
+
+        public static bool LoadFromFile(string fileName, out Informacion obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static Informacion LoadFromFile(string fileName)
+        {
+            return LoadFromFile(fileName, System.Text.Encoding.UTF8);
+        }
+
+        public static Informacion LoadFromFile(string fileName, System.Text.Encoding encoding)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file, encoding);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+
+        public virtual Informacion Clone()
+        {
+            return ((Informacion)(this.MemberwiseClone()));
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,3886 @@
+#pragma warning disable 1591
+
+namespace GarvaNia.SQLServer.Classes
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Collections.Generic;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// No member is marked IsVersion, so every column left at the default UpdateCheck goes into the
+	/// WHERE clause of updates and deletes. If another station changed any of them after this row
+	/// was read, SubmitChanges raises ChangeConflictException.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TNOTADEVOLUCIONCOMPRAS")]
+	public class TNOTADEVOLUCIONCOMPRAS : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		/// <summary>
+		/// One shared empty-name instance serves every PropertyChanging event, avoiding an
+		/// allocation per setter call. Listeners get no property name from this event and must use
+		/// PropertyChanged for that.
+		/// </summary>
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _CIDNOTADEVOLUCIONCOMPRAS;
+		
+		private int _CIDTIPONOTADEVOLUCIONCOMPRAS;
+		
+		private string _CSERIE;
+		
+		private string _CFOLIO;
+		
+		private System.DateTime _CFECHA;
+		
+		private int _CIDDIRECCIONNOTADEVOLUCIONCOMPRAS;
+		
+		private string _CRFC;
+		
+		private string _CRAZONSOCIAL;
+		
+		private System.Nullable<int> _CIDAGENTE;
+		
+		private string _CCODIGOAGENTE;
+		
+		private string _CNOMBRECORTOAGENTE;
+		
+		private System.DateTime _CFECHAVENCIMIENTO;
+		
+		private int _CIDMONEDA;
+		
+		private double _CTIPOCAMBIO;
+		
+		private string _CREFERECIA;
+		
+		private string _COBSERVACIONES;
+		
+		private System.Nullable<int> _CIDDOCUMENTOAUXILIAR;
+		
+		private bool _CCANCELADO;
+		
+		private string _CRUTAACUSEXML;
+		
+		private double _CNETO;
+		
+		private double _CTOTALDESCUENTOS;
+		
+		private double _CTOTALIVA11;
+		
+		private double _CTOTALIVA16;
+		
+		private double _CTOTALRETENCIONISR;
+		
+		private double _CTOTALRETENCIONIVA;
+		
+		private double _CTOTALIMPUESTOAUXILIAR;
+		
+		private double _CTOTALIEPS;
+		
+		private double _CTOTALRETENCIOESLOCALES;
+		
+		private double _CTOTAL;
+		
+		private double _CSALDO;
+		
+		private int _CTOTALMOVIMIENTOS;
+		
+		private bool _CESCFDI;
+		
+		private string _CLUGAREXPEDICION;
+		
+		private string _CMETODOPAGO;
+		
+		private string _CNUMCTAPAGO;
+		
+		private System.Nullable<int> _CCANTIDADPARCIALIDADES;
+		
+		private System.Nullable<int> _CNUMEROPARCIALIDAD;
+		
+		private string _CCONDICIONESPAGO;
+		
+		private string _CFORMAPAGO;
+		
+		private string _CUUID;
+		
+		private System.Nullable<System.DateTime> _CFECHATIMBRADO;
+		
+		private string _CNUMEROCERTIFICADOSAT;
+		
+		private string _CNUMEROCERTIFICADOEMISOR;
+		
+		private string _CCADENAORIGINAL;
+		
+		private string _CSELLOSAT;
+		
+		private string _CSELLODIGITALCFDI;
+
+		private System.Xml.Linq.XElement _CXML;
+		
+		private string _CRUTAXML;
+		
+		private System.Nullable<int> _CIDUSUARIO;
+		
+		private string _CNOMBREUSUARIO;
+		
+		private int _CIDDIRECCIONENVIO;
+		
+		private bool _CCANCELADOSAT;
+		
+		private bool _CIMPRESA;
+		
+		private bool _CENVIADA;
+		
+		private bool _CPUBLICADA;
+		
+		private string _CREGIMENFISCAL;
+
+		private System.Xml.Linq.XElement _CXMLAUXILIAR;
+		
+		private System.Nullable<int> _CIDCERTIFICADO;
+		
+		private bool _CAFECTACARGOCLIENTE;
+		
+		private bool _CUSARETENCIONESLOCALES;
+		
+		private bool _CESTOTALITIARIA;
+		
+		private bool _CESTIMBRADA;
+		
+		private System.DateTime _CTIMESTAMP;
+
+		private System.Xml.Linq.XElement _CXMLACUSE;
+		
+		private System.Nullable<bool> _CTIENEACUSEXML;
+		
+		private System.Nullable<bool> _CESCARTAPORTE;
+
+		private System.Xml.Linq.XElement _CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION;
+		
+		private System.Nullable<bool> _CCONTABILIZADA;
+		
+		private System.Nullable<int> _CSISTEMACONTABLE;
+
+		private System.Xml.Linq.XElement _CDATOSCONTABILIZACIONCONTPAQ;
+		
+		private System.Nullable<System.DateTime> _CFECHACANCELACIONINTERNA;
+		
+		private System.Nullable<System.DateTime> _CFECHACANCELACIONSAT;
+
+		private System.Xml.Linq.XElement _CCOMPLEMENTOIMPUESTOSLOCALES;
+
+		private System.Xml.Linq.XElement _CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES;
+		
+		private double _CTOTALIMPUESTOSLOCALES;
+		
+		private bool _CPUBLICADAVISIBLE;
+		
+		private string _CORIGEN;
+		
+		private string _CREMITENTE;
+		
+		private string _CDOMICILIOORIGEN;
+		
+		private string _CDESTINO;
+		
+		private string _CDESTINATARIO;
+		
+		private string _CDOMICILIODESTINO;
+		
+		private string _CNUMEROUNIDAD;
+		
+		private string _CNUMEROREMOLQUE;
+		
+		private string _CNUMEROPLACAS;
+		
+		private string _CLINEA;
+		
+		private string _CCONDUCTOR;
+		
+		private string _CCONFIRMACIONCFDISAT;
+		
+		private string _CUSOCFDI;
+		
+		private string _CMOTIVORELACIONCFDISAT;
+		
+		private string _CCOMPROBANTESRELACIONADOS;
+		
+		private System.Nullable<System.DateTime> _CFECHAPRIMERENVIOCORREO;
+		
+		private System.Nullable<System.DateTime> _CFECHAULTIMOENVIOCORREO;
+		
+		private int _CNUMEROVECESENVIADOCORREO;
+		
+		private string _CCODIGOGLOBAL;
+		
+		private bool _CTIMBRADODEPRUEBA;
+		
+		private string _CVERSIONCFDI;
+		
+		private int _CPARCIALIDADESRESTANTES;
+		
+		private string _CCODIGOGLOBALPROYECTO;
+		
+		private bool _CUSACOMERCIOEXTERIOR11;
+
+		private System.Xml.Linq.XElement _CCOMPLEMENTOCOMERCIOEXTERIOR11;
+		
+		private bool _CUSODESGLOSEIEPS;
+		
+		private bool _CUSACOMPLEMENTOINE11;
+
+		private System.Xml.Linq.XElement _CCOMPLEMENTOINE11;
+		
+		private bool _CESSALDOINICIAL;
+		
+		private bool _CSISTEMAPROPIO;
+		
+		private System.Nullable<double> _CSALDOORIGINAL;
+		
+		private bool _CDOCUMENTOBLOQUEADO;
+		
+		private int _CTOTALVECESGENERADO;
+		
+		private bool _CDOCUMENTOENUSO;
+		
+		private string _CCODIGOGLOBALUSUARIOUSANDO;
+		
+		private string _CESTACIONUSANDO;
+		
+		private string _CIPESTACIONUSANDO;
+		
+		private string _CCODIGOGLOBALUSUARIOCREO;
+		
+		private string _CALIASUSUARIOCREO;
+		
+		private string _CESTACIONCREO;
+		
+		private string _CCODIGOSESIONUSANDO;
+		
+		private int _CNOREVISION;
+		
+		private string _CDOCUMENTOSORIGEN;
+		
+		private string _CDOCUMENTOSDESTINO;
+		
+		private string _CCODIGOSGLOBALESDOCUMENTOSORIGEN;
+		
+		private string _CCODIGOSGLOBALESDOCUMENTOSDESTINO;
+		
+		private bool _CREVISADA;
+		
+		private int _CTOTALVECESREVISADA;
+		
+		private string _CCODIGOGLOBALUSUARIOREVISO;
+		
+		private string _CALIASUSUARIOREVISO;
+		
+		private string _CESTACIONREVISO;
+		
+		private string _CCAMPOADICIONAL1;
+		
+		private string _CCAMPOADICIONAL2;
+		
+		private string _CCAMPOADICIONAL3;
+		
+		private string _CCAMPOADICIONAL4;
+		
+		private string _CCAMPOADICIONAL5;
+		
+		private bool _CNOAFECTARINVENTARIO;
+		
+		private string _CCODIGOGLOBALRUTA;
+		
+		private string _CCODIGOGLOBALCONDUCTOR;
+		
+		private string _CCODIGOGLOBALCONDUCTORAYUDANTE;
+		
+		private string _CCONDUCTORAYUDANTE;
+		
+		private double _CCOSTOTOTAL;
+		
+		private bool _CDOCUMENTOWEB;
+		
+		private string _CTIPODOCUMENTOORIGENTRANSFORMACION;
+		
+		private int _CIDPROVEEDOR;
+		
+		private double _CTOTALPRODUCTOSSERVICIOS;
+		
+		private double _CTOTALCONVERTIDOS;
+		
+		private double _CTOTALPENDIENTES;
+		
+		private string _CCAMPOADICIONAL6;
+		
+		private string _CCAMPOADICIONAL7;
+		
+		private string _CCAMPOADICIONAL8;
+		
+		private string _CCAMPOADICIONAL9;
+		
+		private string _CCAMPOADICIONAL10;
+		
+		private string _CCAMPOADICIONAL11;
+		
+		private string _CCAMPOADICIONAL12;
+		
+		private string _CCAMPOADICIONAL13;
+		
+		private string _CCAMPOADICIONAL14;
+		
+		private string _CCAMPOADICIONAL15;
+		
+		private string _CCODIGOGLOBALUSUARIOCANCELOINTERNO;
+		
+		private string _CALIASUSUARIOCANCELOINTERNO;
+		
+		private string _CESTACIONCANCELOINTERNO;
+		
+		private string _CCODIGOGLOBALUSUARIOCANCELOSAT;
+		
+		private string _CALIASUSUARIOCANCELOSAT;
+		
+		private string _CESTACIONCANCELOSAT;
+		
+		private string _CCODIGOGLOBALUSUARIOREACTIVON;
+		
+		private string _CALIASUSUARIOREACTIVON;
+		
+		private string _CESTACIONREACTIVON;
+		
+		private System.Nullable<System.DateTime> _CFECHAULTIMAREACTIVACION;
+		
+		private int _CNUMEROVECESINTENTOENVIOCORREO;
+		
+		private string _CMOTIVOCANCELACION;
+		
+		private string _CCOMENTARIOSCANCELACION;
+		
+		private EntitySet<TABONOCARGOPORDEVOLUCION> _TABONOCARGOPORDEVOLUCION;
+		
+		private EntitySet<TMOVIMIENTONOTADEVOLUCIONCOMPRAS> _TMOVIMIENTONOTADEVOLUCIONCOMPRAS;
+		
+		private EntityRef<TMONEDA> _TMONEDA;
+		
+		private EntityRef<TPROVEEDOR> _TPROVEEDOR;
+		
+		private EntityRef<TTIPONOTADEVOLUCIONCOMPRAS> _TTIPONOTADEVOLUCIONCOMPRAS;
+
+		/// <summary>
+		/// Scalar fields are left at CLR defaults: 0, false, null, or DateTime.MinValue. Those
+		/// defaults are what an insert sends for any member that is not set.
+		/// </summary>
+		public TNOTADEVOLUCIONCOMPRAS()
+		{
+			// The callbacks keep both sides consistent. Adding a child to this set points the
+			// child back at this note, and removing it clears that link.
+			this._TABONOCARGOPORDEVOLUCION = new EntitySet<TABONOCARGOPORDEVOLUCION>(new Action<TABONOCARGOPORDEVOLUCION>(this.attach_TABONOCARGOPORDEVOLUCION), new Action<TABONOCARGOPORDEVOLUCION>(this.detach_TABONOCARGOPORDEVOLUCION));
+			this._TMOVIMIENTONOTADEVOLUCIONCOMPRAS = new EntitySet<TMOVIMIENTONOTADEVOLUCIONCOMPRAS>(new Action<TMOVIMIENTONOTADEVOLUCIONCOMPRAS>(this.attach_TMOVIMIENTONOTADEVOLUCIONCOMPRAS), new Action<TMOVIMIENTONOTADEVOLUCIONCOMPRAS>(this.detach_TMOVIMIENTONOTADEVOLUCIONCOMPRAS));
+			// A default EntityRef holds nothing and reports HasLoadedOrAssignedValue as false.
+			// That is what allows the plain id setters to be used on a fresh object until the
+			// reference is read or assigned.
+			this._TMONEDA = default(EntityRef<TMONEDA>);
+			this._TPROVEEDOR = default(EntityRef<TPROVEEDOR>);
+			this._TTIPONOTADEVOLUCIONCOMPRAS = default(EntityRef<TTIPONOTADEVOLUCIONCOMPRAS>);
+		}
+		
+		/// <summary>
+		/// SQL Server assigns this identity key. A new note reads 0 here until SubmitChanges
+		/// inserts it and AutoSync.OnInsert copies the generated value back. Link new children
+		/// through the association collections, since this id is still 0 before the insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDNOTADEVOLUCIONCOMPRAS", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int CIDNOTADEVOLUCIONCOMPRAS
+		{
+			get
+			{
+				return this._CIDNOTADEVOLUCIONCOMPRAS;
+			}
+			set
+			{
+				// Equal assignments stay silent and do not mark the row as changed. For int,
+				// string, bool, DateTime and nullable columns, "equal" means equal by value.
+				if ((this._CIDNOTADEVOLUCIONCOMPRAS != value))
+				{
+					// PropertyChanging fires before the field is written. This lets the change
+					// tracker copy the original values while they still hold the old data.
+					// Swapping these two lines would record the new value as the original.
+					this.SendPropertyChanging();
+					this._CIDNOTADEVOLUCIONCOMPRAS = value;
+					this.SendPropertyChanged("CIDNOTADEVOLUCIONCOMPRAS");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// A new object holds 0 until it is set here or through TTIPONOTADEVOLUCIONCOMPRAS.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDTIPONOTADEVOLUCIONCOMPRAS", DbType="Int NOT NULL")]
+		public int CIDTIPONOTADEVOLUCIONCOMPRAS
+		{
+			get
+			{
+				return this._CIDTIPONOTADEVOLUCIONCOMPRAS;
+			}
+			set
+			{
+				if ((this._CIDTIPONOTADEVOLUCIONCOMPRAS != value))
+				{
+					// Once the note-type reference is loaded or assigned, the id may only change
+					// through TTIPONOTADEVOLUCIONCOMPRAS. Otherwise the id and the loaded object
+					// would disagree. For example, after reading note.TTIPONOTADEVOLUCIONCOMPRAS,
+					// setting this id throws.
+					if (this._TTIPONOTADEVOLUCIONCOMPRAS.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._CIDTIPONOTADEVOLUCIONCOMPRAS = value;
+					this.SendPropertyChanged("CIDTIPONOTADEVOLUCIONCOMPRAS");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable, at most 25 characters. The setter does not check length.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSERIE", DbType="NVarChar(25)")]
+		public string CSERIE
+		{
+			get
+			{
+				return this._CSERIE;
+			}
+			set
+			{
+				if ((this._CSERIE != value))
+				{
+					this.SendPropertyChanging();
+					this._CSERIE = value;
+					this.SendPropertyChanged("CSERIE");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL with CanBeNull=false, and a new object starts with null here. The setter does
+		/// not check, so a null reaching submit is rejected by the database.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFOLIO", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string CFOLIO
+		{
+			get
+			{
+				return this._CFOLIO;
+			}
+			set
+			{
+				if ((this._CFOLIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CFOLIO = value;
+					this.SendPropertyChanged("CFOLIO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL DateTime. A new object holds DateTime.MinValue, which is below SQL Server's
+		/// datetime range, so it must be set before an insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHA", DbType="DateTime NOT NULL")]
+		public System.DateTime CFECHA
+		{
+			get
+			{
+				return this._CFECHA;
+			}
+			set
+			{
+				if ((this._CFECHA != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHA = value;
+					this.SendPropertyChanged("CFECHA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Plain int NOT NULL with no association here, so the setter accepts any value. A new
+		/// object starts at 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDDIRECCIONNOTADEVOLUCIONCOMPRAS", DbType="Int NOT NULL")]
+		public int CIDDIRECCIONNOTADEVOLUCIONCOMPRAS
+		{
+			get
+			{
+				return this._CIDDIRECCIONNOTADEVOLUCIONCOMPRAS;
+			}
+			set
+			{
+				if ((this._CIDDIRECCIONNOTADEVOLUCIONCOMPRAS != value))
+				{
+					this.SendPropertyChanging();
+					this._CIDDIRECCIONNOTADEVOLUCIONCOMPRAS = value;
+					this.SendPropertyChanged("CIDDIRECCIONNOTADEVOLUCIONCOMPRAS");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, at most 20 characters. Neither null nor length is checked in the setter.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRFC", DbType="NVarChar(20) NOT NULL", CanBeNull=false)]
+		public string CRFC
+		{
+			get
+			{
+				return this._CRFC;
+			}
+			set
+			{
+				if ((this._CRFC != value))
+				{
+					this.SendPropertyChanging();
+					this._CRFC = value;
+					this.SendPropertyChanged("CRFC");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, up to 450 characters. A new object starts null, so this must be set before an
+		/// insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRAZONSOCIAL", DbType="NVarChar(450) NOT NULL", CanBeNull=false)]
+		public string CRAZONSOCIAL
+		{
+			get
+			{
+				return this._CRAZONSOCIAL;
+			}
+			set
+			{
+				if ((this._CRAZONSOCIAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CRAZONSOCIAL = value;
+					this.SendPropertyChanged("CRAZONSOCIAL");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable with no association in this class. Null stores SQL NULL, and null to 0 counts
+		/// as a change.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDAGENTE", DbType="Int")]
+		public System.Nullable<int> CIDAGENTE
+		{
+			get
+			{
+				return this._CIDAGENTE;
+			}
+			set
+			{
+				if ((this._CIDAGENTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CIDAGENTE = value;
+					this.SendPropertyChanged("CIDAGENTE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOAGENTE", DbType="NVarChar(20)")]
+		public string CCODIGOAGENTE
+		{
+			get
+			{
+				return this._CCODIGOAGENTE;
+			}
+			set
+			{
+				if ((this._CCODIGOAGENTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOAGENTE = value;
+					this.SendPropertyChanged("CCODIGOAGENTE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNOMBRECORTOAGENTE", DbType="NVarChar(50)")]
+		public string CNOMBRECORTOAGENTE
+		{
+			get
+			{
+				return this._CNOMBRECORTOAGENTE;
+			}
+			set
+			{
+				if ((this._CNOMBRECORTOAGENTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CNOMBRECORTOAGENTE = value;
+					this.SendPropertyChanged("CNOMBRECORTOAGENTE");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL DateTime. A new object holds DateTime.MinValue, which is outside SQL Server's
+		/// datetime range, so it must be set before an insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHAVENCIMIENTO", DbType="DateTime NOT NULL")]
+		public System.DateTime CFECHAVENCIMIENTO
+		{
+			get
+			{
+				return this._CFECHAVENCIMIENTO;
+			}
+			set
+			{
+				if ((this._CFECHAVENCIMIENTO != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHAVENCIMIENTO = value;
+					this.SendPropertyChanged("CFECHAVENCIMIENTO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// A new object holds 0 until it is set here or through TMONEDA.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDMONEDA", DbType="Int NOT NULL")]
+		public int CIDMONEDA
+		{
+			get
+			{
+				return this._CIDMONEDA;
+			}
+			set
+			{
+				if ((this._CIDMONEDA != value))
+				{
+					// After TMONEDA has been read or assigned, setting this id throws. Change the
+					// currency by assigning TMONEDA instead, which also rewrites this id.
+					if (this._TMONEDA.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._CIDMONEDA = value;
+					this.SendPropertyChanged("CIDMONEDA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Float NOT NULL. The setter uses exact comparison, so a rate recomputed to a slightly
+		/// different double marks the row changed.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTIPOCAMBIO", DbType="Float NOT NULL")]
+		public double CTIPOCAMBIO
+		{
+			get
+			{
+				return this._CTIPOCAMBIO;
+			}
+			set
+			{
+				if ((this._CTIPOCAMBIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CTIPOCAMBIO = value;
+					this.SendPropertyChanged("CTIPOCAMBIO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NVarChar(MAX): no length limit, and still part of the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CREFERECIA", DbType="NVarChar(MAX)")]
+		public string CREFERECIA
+		{
+			get
+			{
+				return this._CREFERECIA;
+			}
+			set
+			{
+				if ((this._CREFERECIA != value))
+				{
+					this.SendPropertyChanging();
+					this._CREFERECIA = value;
+					this.SendPropertyChanged("CREFERECIA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NText cannot be compared with = in SQL Server, so UpdateCheck.Never keeps this column
+		/// out of the concurrency check. Edits by another station to this column alone do not cause
+		/// a conflict.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_COBSERVACIONES", DbType="NText", UpdateCheck=UpdateCheck.Never)]
+		public string COBSERVACIONES
+		{
+			get
+			{
+				return this._COBSERVACIONES;
+			}
+			set
+			{
+				if ((this._COBSERVACIONES != value))
+				{
+					this.SendPropertyChanging();
+					this._COBSERVACIONES = value;
+					this.SendPropertyChanged("COBSERVACIONES");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable id with no association in this class.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDDOCUMENTOAUXILIAR", DbType="Int")]
+		public System.Nullable<int> CIDDOCUMENTOAUXILIAR
+		{
+			get
+			{
+				return this._CIDDOCUMENTOAUXILIAR;
+			}
+			set
+			{
+				if ((this._CIDDOCUMENTOAUXILIAR != value))
+				{
+					this.SendPropertyChanging();
+					this._CIDDOCUMENTOAUXILIAR = value;
+					this.SendPropertyChanged("CIDDOCUMENTOAUXILIAR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCANCELADO", DbType="Bit NOT NULL")]
+		public bool CCANCELADO
+		{
+			get
+			{
+				return this._CCANCELADO;
+			}
+			set
+			{
+				if ((this._CCANCELADO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCANCELADO = value;
+					this.SendPropertyChanged("CCANCELADO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRUTAACUSEXML", DbType="NVarChar(500)")]
+		public string CRUTAACUSEXML
+		{
+			get
+			{
+				return this._CRUTAACUSEXML;
+			}
+			set
+			{
+				if ((this._CRUTAACUSEXML != value))
+				{
+					this.SendPropertyChanging();
+					this._CRUTAACUSEXML = value;
+					this.SendPropertyChanged("CRUTAACUSEXML");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Amount columns are SQL float, read as double, so binary rounding applies. For example,
+		/// 0.1 + 0.2 gives 0.30000000000000004. The setter compares exactly, so a recomputed total
+		/// that differs only in the last bit counts as a change.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNETO", DbType="Float NOT NULL")]
+		public double CNETO
+		{
+			get
+			{
+				return this._CNETO;
+			}
+			set
+			{
+				if ((this._CNETO != value))
+				{
+					this.SendPropertyChanging();
+					this._CNETO = value;
+					this.SendPropertyChanged("CNETO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALDESCUENTOS", DbType="Float NOT NULL")]
+		public double CTOTALDESCUENTOS
+		{
+			get
+			{
+				return this._CTOTALDESCUENTOS;
+			}
+			set
+			{
+				if ((this._CTOTALDESCUENTOS != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALDESCUENTOS = value;
+					this.SendPropertyChanged("CTOTALDESCUENTOS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALIVA11", DbType="Float NOT NULL")]
+		public double CTOTALIVA11
+		{
+			get
+			{
+				return this._CTOTALIVA11;
+			}
+			set
+			{
+				if ((this._CTOTALIVA11 != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALIVA11 = value;
+					this.SendPropertyChanged("CTOTALIVA11");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALIVA16", DbType="Float NOT NULL")]
+		public double CTOTALIVA16
+		{
+			get
+			{
+				return this._CTOTALIVA16;
+			}
+			set
+			{
+				if ((this._CTOTALIVA16 != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALIVA16 = value;
+					this.SendPropertyChanged("CTOTALIVA16");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALRETENCIONISR", DbType="Float NOT NULL")]
+		public double CTOTALRETENCIONISR
+		{
+			get
+			{
+				return this._CTOTALRETENCIONISR;
+			}
+			set
+			{
+				if ((this._CTOTALRETENCIONISR != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALRETENCIONISR = value;
+					this.SendPropertyChanged("CTOTALRETENCIONISR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALRETENCIONIVA", DbType="Float NOT NULL")]
+		public double CTOTALRETENCIONIVA
+		{
+			get
+			{
+				return this._CTOTALRETENCIONIVA;
+			}
+			set
+			{
+				if ((this._CTOTALRETENCIONIVA != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALRETENCIONIVA = value;
+					this.SendPropertyChanged("CTOTALRETENCIONIVA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALIMPUESTOAUXILIAR", DbType="Float NOT NULL")]
+		public double CTOTALIMPUESTOAUXILIAR
+		{
+			get
+			{
+				return this._CTOTALIMPUESTOAUXILIAR;
+			}
+			set
+			{
+				if ((this._CTOTALIMPUESTOAUXILIAR != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALIMPUESTOAUXILIAR = value;
+					this.SendPropertyChanged("CTOTALIMPUESTOAUXILIAR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALIEPS", DbType="Float NOT NULL")]
+		public double CTOTALIEPS
+		{
+			get
+			{
+				return this._CTOTALIEPS;
+			}
+			set
+			{
+				if ((this._CTOTALIEPS != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALIEPS = value;
+					this.SendPropertyChanged("CTOTALIEPS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALRETENCIOESLOCALES", DbType="Float NOT NULL")]
+		public double CTOTALRETENCIOESLOCALES
+		{
+			get
+			{
+				return this._CTOTALRETENCIOESLOCALES;
+			}
+			set
+			{
+				if ((this._CTOTALRETENCIOESLOCALES != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALRETENCIOESLOCALES = value;
+					this.SendPropertyChanged("CTOTALRETENCIOESLOCALES");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Stored as float like the other amounts. A sum of line values can differ from decimal
+		/// arithmetic in the last digits.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTAL", DbType="Float NOT NULL")]
+		public double CTOTAL
+		{
+			get
+			{
+				return this._CTOTAL;
+			}
+			set
+			{
+				if ((this._CTOTAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTAL = value;
+					this.SendPropertyChanged("CTOTAL");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSALDO", DbType="Float NOT NULL")]
+		public double CSALDO
+		{
+			get
+			{
+				return this._CSALDO;
+			}
+			set
+			{
+				if ((this._CSALDO != value))
+				{
+					this.SendPropertyChanging();
+					this._CSALDO = value;
+					this.SendPropertyChanged("CSALDO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL, independent of how many items are in TMOVIMIENTONOTADEVOLUCIONCOMPRAS.
+		/// Nothing here keeps the two in step.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALMOVIMIENTOS", DbType="Int NOT NULL")]
+		public int CTOTALMOVIMIENTOS
+		{
+			get
+			{
+				return this._CTOTALMOVIMIENTOS;
+			}
+			set
+			{
+				if ((this._CTOTALMOVIMIENTOS != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALMOVIMIENTOS = value;
+					this.SendPropertyChanged("CTOTALMOVIMIENTOS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESCFDI", DbType="Bit NOT NULL")]
+		public bool CESCFDI
+		{
+			get
+			{
+				return this._CESCFDI;
+			}
+			set
+			{
+				if ((this._CESCFDI != value))
+				{
+					this.SendPropertyChanging();
+					this._CESCFDI = value;
+					this.SendPropertyChanged("CESCFDI");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CLUGAREXPEDICION", DbType="NVarChar(500)")]
+		public string CLUGAREXPEDICION
+		{
+			get
+			{
+				return this._CLUGAREXPEDICION;
+			}
+			set
+			{
+				if ((this._CLUGAREXPEDICION != value))
+				{
+					this.SendPropertyChanging();
+					this._CLUGAREXPEDICION = value;
+					this.SendPropertyChanged("CLUGAREXPEDICION");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CMETODOPAGO", DbType="NVarChar(50)")]
+		public string CMETODOPAGO
+		{
+			get
+			{
+				return this._CMETODOPAGO;
+			}
+			set
+			{
+				if ((this._CMETODOPAGO != value))
+				{
+					this.SendPropertyChanging();
+					this._CMETODOPAGO = value;
+					this.SendPropertyChanged("CMETODOPAGO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMCTAPAGO", DbType="NVarChar(50)")]
+		public string CNUMCTAPAGO
+		{
+			get
+			{
+				return this._CNUMCTAPAGO;
+			}
+			set
+			{
+				if ((this._CNUMCTAPAGO != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMCTAPAGO = value;
+					this.SendPropertyChanged("CNUMCTAPAGO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable int: null stores NULL, distinct from 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCANTIDADPARCIALIDADES", DbType="Int")]
+		public System.Nullable<int> CCANTIDADPARCIALIDADES
+		{
+			get
+			{
+				return this._CCANTIDADPARCIALIDADES;
+			}
+			set
+			{
+				if ((this._CCANTIDADPARCIALIDADES != value))
+				{
+					this.SendPropertyChanging();
+					this._CCANTIDADPARCIALIDADES = value;
+					this.SendPropertyChanged("CCANTIDADPARCIALIDADES");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable int: null stores NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROPARCIALIDAD", DbType="Int")]
+		public System.Nullable<int> CNUMEROPARCIALIDAD
+		{
+			get
+			{
+				return this._CNUMEROPARCIALIDAD;
+			}
+			set
+			{
+				if ((this._CNUMEROPARCIALIDAD != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROPARCIALIDAD = value;
+					this.SendPropertyChanged("CNUMEROPARCIALIDAD");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCONDICIONESPAGO", DbType="NVarChar(150)")]
+		public string CCONDICIONESPAGO
+		{
+			get
+			{
+				return this._CCONDICIONESPAGO;
+			}
+			set
+			{
+				if ((this._CCONDICIONESPAGO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCONDICIONESPAGO = value;
+					this.SendPropertyChanged("CCONDICIONESPAGO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFORMAPAGO", DbType="NVarChar(50)")]
+		public string CFORMAPAGO
+		{
+			get
+			{
+				return this._CFORMAPAGO;
+			}
+			set
+			{
+				if ((this._CFORMAPAGO != value))
+				{
+					this.SendPropertyChanging();
+					this._CFORMAPAGO = value;
+					this.SendPropertyChanged("CFORMAPAGO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CUUID", DbType="NVarChar(50)")]
+		public string CUUID
+		{
+			get
+			{
+				return this._CUUID;
+			}
+			set
+			{
+				if ((this._CUUID != value))
+				{
+					this.SendPropertyChanging();
+					this._CUUID = value;
+					this.SendPropertyChanged("CUUID");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable DateTime: null stores NULL and avoids the datetime range limit that applies to
+		/// CFECHA.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHATIMBRADO", DbType="DateTime")]
+		public System.Nullable<System.DateTime> CFECHATIMBRADO
+		{
+			get
+			{
+				return this._CFECHATIMBRADO;
+			}
+			set
+			{
+				if ((this._CFECHATIMBRADO != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHATIMBRADO = value;
+					this.SendPropertyChanged("CFECHATIMBRADO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROCERTIFICADOSAT", DbType="NVarChar(50)")]
+		public string CNUMEROCERTIFICADOSAT
+		{
+			get
+			{
+				return this._CNUMEROCERTIFICADOSAT;
+			}
+			set
+			{
+				if ((this._CNUMEROCERTIFICADOSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROCERTIFICADOSAT = value;
+					this.SendPropertyChanged("CNUMEROCERTIFICADOSAT");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROCERTIFICADOEMISOR", DbType="NVarChar(50)")]
+		public string CNUMEROCERTIFICADOEMISOR
+		{
+			get
+			{
+				return this._CNUMEROCERTIFICADOEMISOR;
+			}
+			set
+			{
+				if ((this._CNUMEROCERTIFICADOEMISOR != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROCERTIFICADOEMISOR = value;
+					this.SendPropertyChanged("CNUMEROCERTIFICADOEMISOR");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Text cannot be compared with =, hence UpdateCheck.Never. Text is also non-Unicode, so
+		/// only characters in the database code page are kept.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCADENAORIGINAL", DbType="Text", UpdateCheck=UpdateCheck.Never)]
+		public string CCADENAORIGINAL
+		{
+			get
+			{
+				return this._CCADENAORIGINAL;
+			}
+			set
+			{
+				if ((this._CCADENAORIGINAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CCADENAORIGINAL = value;
+					this.SendPropertyChanged("CCADENAORIGINAL");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Same as CCADENAORIGINAL: Text, non-Unicode, and left out of the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSELLOSAT", DbType="Text", UpdateCheck=UpdateCheck.Never)]
+		public string CSELLOSAT
+		{
+			get
+			{
+				return this._CSELLOSAT;
+			}
+			set
+			{
+				if ((this._CSELLOSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CSELLOSAT = value;
+					this.SendPropertyChanged("CSELLOSAT");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Same as CCADENAORIGINAL: Text, non-Unicode, and left out of the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSELLODIGITALCFDI", DbType="Text", UpdateCheck=UpdateCheck.Never)]
+		public string CSELLODIGITALCFDI
+		{
+			get
+			{
+				return this._CSELLODIGITALCFDI;
+			}
+			set
+			{
+				if ((this._CSELLODIGITALCFDI != value))
+				{
+					this.SendPropertyChanging();
+					this._CSELLODIGITALCFDI = value;
+					this.SendPropertyChanged("CSELLODIGITALCFDI");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// XElement has no == overload, so the guard compares references and only a different
+		/// instance raises the change events. Editing the current element in place raises none, so
+		/// the change tracker is not told.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CXML", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CXML
+		{
+			get
+			{
+				return this._CXML;
+			}
+			set
+			{
+				if ((this._CXML != value))
+				{
+					this.SendPropertyChanging();
+					this._CXML = value;
+					this.SendPropertyChanged("CXML");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRUTAXML", DbType="NVarChar(500)")]
+		public string CRUTAXML
+		{
+			get
+			{
+				return this._CRUTAXML;
+			}
+			set
+			{
+				if ((this._CRUTAXML != value))
+				{
+					this.SendPropertyChanging();
+					this._CRUTAXML = value;
+					this.SendPropertyChanged("CRUTAXML");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable id with no association here, so no reference check guards it.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDUSUARIO", DbType="Int")]
+		public System.Nullable<int> CIDUSUARIO
+		{
+			get
+			{
+				return this._CIDUSUARIO;
+			}
+			set
+			{
+				if ((this._CIDUSUARIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CIDUSUARIO = value;
+					this.SendPropertyChanged("CIDUSUARIO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNOMBREUSUARIO", DbType="NVarChar(50)")]
+		public string CNOMBREUSUARIO
+		{
+			get
+			{
+				return this._CNOMBREUSUARIO;
+			}
+			set
+			{
+				if ((this._CNOMBREUSUARIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CNOMBREUSUARIO = value;
+					this.SendPropertyChanged("CNOMBREUSUARIO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Plain int NOT NULL with no association here. A new object inserts 0 unless this is set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDDIRECCIONENVIO", DbType="Int NOT NULL")]
+		public int CIDDIRECCIONENVIO
+		{
+			get
+			{
+				return this._CIDDIRECCIONENVIO;
+			}
+			set
+			{
+				if ((this._CIDDIRECCIONENVIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CIDDIRECCIONENVIO = value;
+					this.SendPropertyChanged("CIDDIRECCIONENVIO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCANCELADOSAT", DbType="Bit NOT NULL")]
+		public bool CCANCELADOSAT
+		{
+			get
+			{
+				return this._CCANCELADOSAT;
+			}
+			set
+			{
+				if ((this._CCANCELADOSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CCANCELADOSAT = value;
+					this.SendPropertyChanged("CCANCELADOSAT");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIMPRESA", DbType="Bit NOT NULL")]
+		public bool CIMPRESA
+		{
+			get
+			{
+				return this._CIMPRESA;
+			}
+			set
+			{
+				if ((this._CIMPRESA != value))
+				{
+					this.SendPropertyChanging();
+					this._CIMPRESA = value;
+					this.SendPropertyChanged("CIMPRESA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CENVIADA", DbType="Bit NOT NULL")]
+		public bool CENVIADA
+		{
+			get
+			{
+				return this._CENVIADA;
+			}
+			set
+			{
+				if ((this._CENVIADA != value))
+				{
+					this.SendPropertyChanging();
+					this._CENVIADA = value;
+					this.SendPropertyChanged("CENVIADA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CPUBLICADA", DbType="Bit NOT NULL")]
+		public bool CPUBLICADA
+		{
+			get
+			{
+				return this._CPUBLICADA;
+			}
+			set
+			{
+				if ((this._CPUBLICADA != value))
+				{
+					this.SendPropertyChanging();
+					this._CPUBLICADA = value;
+					this.SendPropertyChanged("CPUBLICADA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, up to 200 characters. This must be set before an insert because a new object
+		/// starts with null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CREGIMENFISCAL", DbType="NVarChar(200) NOT NULL", CanBeNull=false)]
+		public string CREGIMENFISCAL
+		{
+			get
+			{
+				return this._CREGIMENFISCAL;
+			}
+			set
+			{
+				if ((this._CREGIMENFISCAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CREGIMENFISCAL = value;
+					this.SendPropertyChanged("CREGIMENFISCAL");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: reference-compared in the setter and left out of the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CXMLAUXILIAR", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CXMLAUXILIAR
+		{
+			get
+			{
+				return this._CXMLAUXILIAR;
+			}
+			set
+			{
+				if ((this._CXMLAUXILIAR != value))
+				{
+					this.SendPropertyChanging();
+					this._CXMLAUXILIAR = value;
+					this.SendPropertyChanged("CXMLAUXILIAR");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable id with no association here. Any value, or null, is accepted.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDCERTIFICADO", DbType="Int")]
+		public System.Nullable<int> CIDCERTIFICADO
+		{
+			get
+			{
+				return this._CIDCERTIFICADO;
+			}
+			set
+			{
+				if ((this._CIDCERTIFICADO != value))
+				{
+					this.SendPropertyChanging();
+					this._CIDCERTIFICADO = value;
+					this.SendPropertyChanged("CIDCERTIFICADO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CAFECTACARGOCLIENTE", DbType="Bit NOT NULL")]
+		public bool CAFECTACARGOCLIENTE
+		{
+			get
+			{
+				return this._CAFECTACARGOCLIENTE;
+			}
+			set
+			{
+				if ((this._CAFECTACARGOCLIENTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CAFECTACARGOCLIENTE = value;
+					this.SendPropertyChanged("CAFECTACARGOCLIENTE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CUSARETENCIONESLOCALES", DbType="Bit NOT NULL")]
+		public bool CUSARETENCIONESLOCALES
+		{
+			get
+			{
+				return this._CUSARETENCIONESLOCALES;
+			}
+			set
+			{
+				if ((this._CUSARETENCIONESLOCALES != value))
+				{
+					this.SendPropertyChanging();
+					this._CUSARETENCIONESLOCALES = value;
+					this.SendPropertyChanged("CUSARETENCIONESLOCALES");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTOTALITIARIA", DbType="Bit NOT NULL")]
+		public bool CESTOTALITIARIA
+		{
+			get
+			{
+				return this._CESTOTALITIARIA;
+			}
+			set
+			{
+				if ((this._CESTOTALITIARIA != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTOTALITIARIA = value;
+					this.SendPropertyChanged("CESTOTALITIARIA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTIMBRADA", DbType="Bit NOT NULL")]
+		public bool CESTIMBRADA
+		{
+			get
+			{
+				return this._CESTIMBRADA;
+			}
+			set
+			{
+				if ((this._CESTIMBRADA != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTIMBRADA = value;
+					this.SendPropertyChanged("CESTIMBRADA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Despite its name, this is a DateTime column without IsVersion. LINQ to SQL does not
+		/// refresh it after an update, and it is checked for conflicts like any ordinary column. A
+		/// new object starts at DateTime.MinValue, which is below the lowest value SQL Server's
+		/// datetime accepts, so an insert without setting it fails with an overflow.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTIMESTAMP", DbType="DateTime NOT NULL")]
+		public System.DateTime CTIMESTAMP
+		{
+			get
+			{
+				return this._CTIMESTAMP;
+			}
+			set
+			{
+				if ((this._CTIMESTAMP != value))
+				{
+					this.SendPropertyChanging();
+					this._CTIMESTAMP = value;
+					this.SendPropertyChanged("CTIMESTAMP");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: only assigning a new XElement instance counts as a change. It is not part of
+		/// the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CXMLACUSE", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CXMLACUSE
+		{
+			get
+			{
+				return this._CXMLACUSE;
+			}
+			set
+			{
+				if ((this._CXMLACUSE != value))
+				{
+					this.SendPropertyChanging();
+					this._CXMLACUSE = value;
+					this.SendPropertyChanged("CXMLACUSE");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable bit: null, false and true are three distinct stored values.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTIENEACUSEXML", DbType="Bit")]
+		public System.Nullable<bool> CTIENEACUSEXML
+		{
+			get
+			{
+				return this._CTIENEACUSEXML;
+			}
+			set
+			{
+				if ((this._CTIENEACUSEXML != value))
+				{
+					this.SendPropertyChanging();
+					this._CTIENEACUSEXML = value;
+					this.SendPropertyChanged("CTIENEACUSEXML");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable bit: null is stored as NULL and is not the same value as false.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESCARTAPORTE", DbType="Bit")]
+		public System.Nullable<bool> CESCARTAPORTE
+		{
+			get
+			{
+				return this._CESCARTAPORTE;
+			}
+			set
+			{
+				if ((this._CESCARTAPORTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CESCARTAPORTE = value;
+					this.SendPropertyChanged("CESCARTAPORTE");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: only assigning a new XElement instance counts as a change. It is not part of
+		/// the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION
+		{
+			get
+			{
+				return this._CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION;
+			}
+			set
+			{
+				if ((this._CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION = value;
+					this.SendPropertyChanged("CCOMPLEMENTOSERVICIOSPARCIALESCONTRUCCION");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable bit: null is kept apart from false.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCONTABILIZADA", DbType="Bit")]
+		public System.Nullable<bool> CCONTABILIZADA
+		{
+			get
+			{
+				return this._CCONTABILIZADA;
+			}
+			set
+			{
+				if ((this._CCONTABILIZADA != value))
+				{
+					this.SendPropertyChanging();
+					this._CCONTABILIZADA = value;
+					this.SendPropertyChanged("CCONTABILIZADA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable int: null stores NULL, distinct from 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSISTEMACONTABLE", DbType="Int")]
+		public System.Nullable<int> CSISTEMACONTABLE
+		{
+			get
+			{
+				return this._CSISTEMACONTABLE;
+			}
+			set
+			{
+				if ((this._CSISTEMACONTABLE != value))
+				{
+					this.SendPropertyChanging();
+					this._CSISTEMACONTABLE = value;
+					this.SendPropertyChanged("CSISTEMACONTABLE");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: reference-compared in the setter and excluded from the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDATOSCONTABILIZACIONCONTPAQ", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CDATOSCONTABILIZACIONCONTPAQ
+		{
+			get
+			{
+				return this._CDATOSCONTABILIZACIONCONTPAQ;
+			}
+			set
+			{
+				if ((this._CDATOSCONTABILIZACIONCONTPAQ != value))
+				{
+					this.SendPropertyChanging();
+					this._CDATOSCONTABILIZACIONCONTPAQ = value;
+					this.SendPropertyChanged("CDATOSCONTABILIZACIONCONTPAQ");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable DateTime: null stores NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHACANCELACIONINTERNA", DbType="DateTime")]
+		public System.Nullable<System.DateTime> CFECHACANCELACIONINTERNA
+		{
+			get
+			{
+				return this._CFECHACANCELACIONINTERNA;
+			}
+			set
+			{
+				if ((this._CFECHACANCELACIONINTERNA != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHACANCELACIONINTERNA = value;
+					this.SendPropertyChanged("CFECHACANCELACIONINTERNA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable DateTime: null stores NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHACANCELACIONSAT", DbType="DateTime")]
+		public System.Nullable<System.DateTime> CFECHACANCELACIONSAT
+		{
+			get
+			{
+				return this._CFECHACANCELACIONSAT;
+			}
+			set
+			{
+				if ((this._CFECHACANCELACIONSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHACANCELACIONSAT = value;
+					this.SendPropertyChanged("CFECHACANCELACIONSAT");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: reference-compared in the setter and excluded from the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOMPLEMENTOIMPUESTOSLOCALES", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CCOMPLEMENTOIMPUESTOSLOCALES
+		{
+			get
+			{
+				return this._CCOMPLEMENTOIMPUESTOSLOCALES;
+			}
+			set
+			{
+				if ((this._CCOMPLEMENTOIMPUESTOSLOCALES != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOMPLEMENTOIMPUESTOSLOCALES = value;
+					this.SendPropertyChanged("CCOMPLEMENTOIMPUESTOSLOCALES");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: reference-compared in the setter and excluded from the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES
+		{
+			get
+			{
+				return this._CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES;
+			}
+			set
+			{
+				if ((this._CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES != value))
+				{
+					this.SendPropertyChanging();
+					this._CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES = value;
+					this.SendPropertyChanged("CXMLAUXILIARCOMPLEMENTOIMPUESTOSLOCALES");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALIMPUESTOSLOCALES", DbType="Float NOT NULL")]
+		public double CTOTALIMPUESTOSLOCALES
+		{
+			get
+			{
+				return this._CTOTALIMPUESTOSLOCALES;
+			}
+			set
+			{
+				if ((this._CTOTALIMPUESTOSLOCALES != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALIMPUESTOSLOCALES = value;
+					this.SendPropertyChanged("CTOTALIMPUESTOSLOCALES");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CPUBLICADAVISIBLE", DbType="Bit NOT NULL")]
+		public bool CPUBLICADAVISIBLE
+		{
+			get
+			{
+				return this._CPUBLICADAVISIBLE;
+			}
+			set
+			{
+				if ((this._CPUBLICADAVISIBLE != value))
+				{
+					this.SendPropertyChanging();
+					this._CPUBLICADAVISIBLE = value;
+					this.SendPropertyChanged("CPUBLICADAVISIBLE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CORIGEN", DbType="NVarChar(300)")]
+		public string CORIGEN
+		{
+			get
+			{
+				return this._CORIGEN;
+			}
+			set
+			{
+				if ((this._CORIGEN != value))
+				{
+					this.SendPropertyChanging();
+					this._CORIGEN = value;
+					this.SendPropertyChanged("CORIGEN");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CREMITENTE", DbType="NVarChar(300)")]
+		public string CREMITENTE
+		{
+			get
+			{
+				return this._CREMITENTE;
+			}
+			set
+			{
+				if ((this._CREMITENTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CREMITENTE = value;
+					this.SendPropertyChanged("CREMITENTE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOMICILIOORIGEN", DbType="NVarChar(500)")]
+		public string CDOMICILIOORIGEN
+		{
+			get
+			{
+				return this._CDOMICILIOORIGEN;
+			}
+			set
+			{
+				if ((this._CDOMICILIOORIGEN != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOMICILIOORIGEN = value;
+					this.SendPropertyChanged("CDOMICILIOORIGEN");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDESTINO", DbType="NVarChar(300)")]
+		public string CDESTINO
+		{
+			get
+			{
+				return this._CDESTINO;
+			}
+			set
+			{
+				if ((this._CDESTINO != value))
+				{
+					this.SendPropertyChanging();
+					this._CDESTINO = value;
+					this.SendPropertyChanged("CDESTINO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDESTINATARIO", DbType="NVarChar(300)")]
+		public string CDESTINATARIO
+		{
+			get
+			{
+				return this._CDESTINATARIO;
+			}
+			set
+			{
+				if ((this._CDESTINATARIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CDESTINATARIO = value;
+					this.SendPropertyChanged("CDESTINATARIO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOMICILIODESTINO", DbType="NVarChar(300)")]
+		public string CDOMICILIODESTINO
+		{
+			get
+			{
+				return this._CDOMICILIODESTINO;
+			}
+			set
+			{
+				if ((this._CDOMICILIODESTINO != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOMICILIODESTINO = value;
+					this.SendPropertyChanged("CDOMICILIODESTINO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROUNIDAD", DbType="NVarChar(50)")]
+		public string CNUMEROUNIDAD
+		{
+			get
+			{
+				return this._CNUMEROUNIDAD;
+			}
+			set
+			{
+				if ((this._CNUMEROUNIDAD != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROUNIDAD = value;
+					this.SendPropertyChanged("CNUMEROUNIDAD");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROREMOLQUE", DbType="NVarChar(50)")]
+		public string CNUMEROREMOLQUE
+		{
+			get
+			{
+				return this._CNUMEROREMOLQUE;
+			}
+			set
+			{
+				if ((this._CNUMEROREMOLQUE != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROREMOLQUE = value;
+					this.SendPropertyChanged("CNUMEROREMOLQUE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROPLACAS", DbType="NVarChar(50)")]
+		public string CNUMEROPLACAS
+		{
+			get
+			{
+				return this._CNUMEROPLACAS;
+			}
+			set
+			{
+				if ((this._CNUMEROPLACAS != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROPLACAS = value;
+					this.SendPropertyChanged("CNUMEROPLACAS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CLINEA", DbType="NVarChar(50)")]
+		public string CLINEA
+		{
+			get
+			{
+				return this._CLINEA;
+			}
+			set
+			{
+				if ((this._CLINEA != value))
+				{
+					this.SendPropertyChanging();
+					this._CLINEA = value;
+					this.SendPropertyChanged("CLINEA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCONDUCTOR", DbType="NVarChar(250)")]
+		public string CCONDUCTOR
+		{
+			get
+			{
+				return this._CCONDUCTOR;
+			}
+			set
+			{
+				if ((this._CCONDUCTOR != value))
+				{
+					this.SendPropertyChanging();
+					this._CCONDUCTOR = value;
+					this.SendPropertyChanged("CCONDUCTOR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCONFIRMACIONCFDISAT", DbType="NVarChar(100)")]
+		public string CCONFIRMACIONCFDISAT
+		{
+			get
+			{
+				return this._CCONFIRMACIONCFDISAT;
+			}
+			set
+			{
+				if ((this._CCONFIRMACIONCFDISAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CCONFIRMACIONCFDISAT = value;
+					this.SendPropertyChanged("CCONFIRMACIONCFDISAT");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CUSOCFDI", DbType="NVarChar(250)")]
+		public string CUSOCFDI
+		{
+			get
+			{
+				return this._CUSOCFDI;
+			}
+			set
+			{
+				if ((this._CUSOCFDI != value))
+				{
+					this.SendPropertyChanging();
+					this._CUSOCFDI = value;
+					this.SendPropertyChanged("CUSOCFDI");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CMOTIVORELACIONCFDISAT", DbType="NVarChar(150)")]
+		public string CMOTIVORELACIONCFDISAT
+		{
+			get
+			{
+				return this._CMOTIVORELACIONCFDISAT;
+			}
+			set
+			{
+				if ((this._CMOTIVORELACIONCFDISAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CMOTIVORELACIONCFDISAT = value;
+					this.SendPropertyChanged("CMOTIVORELACIONCFDISAT");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Text column, so it is non-Unicode and excluded from the concurrency check by
+		/// UpdateCheck.Never.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOMPROBANTESRELACIONADOS", DbType="Text", UpdateCheck=UpdateCheck.Never)]
+		public string CCOMPROBANTESRELACIONADOS
+		{
+			get
+			{
+				return this._CCOMPROBANTESRELACIONADOS;
+			}
+			set
+			{
+				if ((this._CCOMPROBANTESRELACIONADOS != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOMPROBANTESRELACIONADOS = value;
+					this.SendPropertyChanged("CCOMPROBANTESRELACIONADOS");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable DateTime: null stores NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHAPRIMERENVIOCORREO", DbType="DateTime")]
+		public System.Nullable<System.DateTime> CFECHAPRIMERENVIOCORREO
+		{
+			get
+			{
+				return this._CFECHAPRIMERENVIOCORREO;
+			}
+			set
+			{
+				if ((this._CFECHAPRIMERENVIOCORREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHAPRIMERENVIOCORREO = value;
+					this.SendPropertyChanged("CFECHAPRIMERENVIOCORREO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable DateTime: null stores NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHAULTIMOENVIOCORREO", DbType="DateTime")]
+		public System.Nullable<System.DateTime> CFECHAULTIMOENVIOCORREO
+		{
+			get
+			{
+				return this._CFECHAULTIMOENVIOCORREO;
+			}
+			set
+			{
+				if ((this._CFECHAULTIMOENVIOCORREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHAULTIMOENVIOCORREO = value;
+					this.SendPropertyChanged("CFECHAULTIMOENVIOCORREO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL counter. A new object starts at 0, and the setter does not prevent
+		/// decreases.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROVECESENVIADOCORREO", DbType="Int NOT NULL")]
+		public int CNUMEROVECESENVIADOCORREO
+		{
+			get
+			{
+				return this._CNUMEROVECESENVIADOCORREO;
+			}
+			set
+			{
+				if ((this._CNUMEROVECESENVIADOCORREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROVECESENVIADOCORREO = value;
+					this.SendPropertyChanged("CNUMEROVECESENVIADOCORREO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, up to 36 characters, the length of a hyphenated GUID string. This must be set
+		/// before an insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBAL", DbType="NVarChar(36) NOT NULL", CanBeNull=false)]
+		public string CCODIGOGLOBAL
+		{
+			get
+			{
+				return this._CCODIGOGLOBAL;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBAL = value;
+					this.SendPropertyChanged("CCODIGOGLOBAL");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTIMBRADODEPRUEBA", DbType="Bit NOT NULL")]
+		public bool CTIMBRADODEPRUEBA
+		{
+			get
+			{
+				return this._CTIMBRADODEPRUEBA;
+			}
+			set
+			{
+				if ((this._CTIMBRADODEPRUEBA != value))
+				{
+					this.SendPropertyChanging();
+					this._CTIMBRADODEPRUEBA = value;
+					this.SendPropertyChanged("CTIMBRADODEPRUEBA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// At most 5 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CVERSIONCFDI", DbType="NVarChar(5)")]
+		public string CVERSIONCFDI
+		{
+			get
+			{
+				return this._CVERSIONCFDI;
+			}
+			set
+			{
+				if ((this._CVERSIONCFDI != value))
+				{
+					this.SendPropertyChanging();
+					this._CVERSIONCFDI = value;
+					this.SendPropertyChanged("CVERSIONCFDI");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL, so a new object inserts 0 unless this is set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CPARCIALIDADESRESTANTES", DbType="Int NOT NULL")]
+		public int CPARCIALIDADESRESTANTES
+		{
+			get
+			{
+				return this._CPARCIALIDADESRESTANTES;
+			}
+			set
+			{
+				if ((this._CPARCIALIDADESRESTANTES != value))
+				{
+					this.SendPropertyChanging();
+					this._CPARCIALIDADESRESTANTES = value;
+					this.SendPropertyChanged("CPARCIALIDADESRESTANTES");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALPROYECTO", DbType="NVarChar(36)")]
+		public string CCODIGOGLOBALPROYECTO
+		{
+			get
+			{
+				return this._CCODIGOGLOBALPROYECTO;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALPROYECTO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALPROYECTO = value;
+					this.SendPropertyChanged("CCODIGOGLOBALPROYECTO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CUSACOMERCIOEXTERIOR11", DbType="Bit NOT NULL")]
+		public bool CUSACOMERCIOEXTERIOR11
+		{
+			get
+			{
+				return this._CUSACOMERCIOEXTERIOR11;
+			}
+			set
+			{
+				if ((this._CUSACOMERCIOEXTERIOR11 != value))
+				{
+					this.SendPropertyChanging();
+					this._CUSACOMERCIOEXTERIOR11 = value;
+					this.SendPropertyChanged("CUSACOMERCIOEXTERIOR11");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: only assigning a new XElement instance counts as a change. It is not part of
+		/// the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOMPLEMENTOCOMERCIOEXTERIOR11", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CCOMPLEMENTOCOMERCIOEXTERIOR11
+		{
+			get
+			{
+				return this._CCOMPLEMENTOCOMERCIOEXTERIOR11;
+			}
+			set
+			{
+				if ((this._CCOMPLEMENTOCOMERCIOEXTERIOR11 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOMPLEMENTOCOMERCIOEXTERIOR11 = value;
+					this.SendPropertyChanged("CCOMPLEMENTOCOMERCIOEXTERIOR11");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CUSODESGLOSEIEPS", DbType="Bit NOT NULL")]
+		public bool CUSODESGLOSEIEPS
+		{
+			get
+			{
+				return this._CUSODESGLOSEIEPS;
+			}
+			set
+			{
+				if ((this._CUSODESGLOSEIEPS != value))
+				{
+					this.SendPropertyChanging();
+					this._CUSODESGLOSEIEPS = value;
+					this.SendPropertyChanged("CUSODESGLOSEIEPS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CUSACOMPLEMENTOINE11", DbType="Bit NOT NULL")]
+		public bool CUSACOMPLEMENTOINE11
+		{
+			get
+			{
+				return this._CUSACOMPLEMENTOINE11;
+			}
+			set
+			{
+				if ((this._CUSACOMPLEMENTOINE11 != value))
+				{
+					this.SendPropertyChanging();
+					this._CUSACOMPLEMENTOINE11 = value;
+					this.SendPropertyChanged("CUSACOMPLEMENTOINE11");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Xml column: only assigning a new XElement instance counts as a change. It is not part of
+		/// the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOMPLEMENTOINE11", DbType="Xml", UpdateCheck=UpdateCheck.Never)]
+		public System.Xml.Linq.XElement CCOMPLEMENTOINE11
+		{
+			get
+			{
+				return this._CCOMPLEMENTOINE11;
+			}
+			set
+			{
+				if ((this._CCOMPLEMENTOINE11 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOMPLEMENTOINE11 = value;
+					this.SendPropertyChanged("CCOMPLEMENTOINE11");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESSALDOINICIAL", DbType="Bit NOT NULL")]
+		public bool CESSALDOINICIAL
+		{
+			get
+			{
+				return this._CESSALDOINICIAL;
+			}
+			set
+			{
+				if ((this._CESSALDOINICIAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CESSALDOINICIAL = value;
+					this.SendPropertyChanged("CESSALDOINICIAL");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSISTEMAPROPIO", DbType="Bit NOT NULL")]
+		public bool CSISTEMAPROPIO
+		{
+			get
+			{
+				return this._CSISTEMAPROPIO;
+			}
+			set
+			{
+				if ((this._CSISTEMAPROPIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CSISTEMAPROPIO = value;
+					this.SendPropertyChanged("CSISTEMAPROPIO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable float: null stores SQL NULL and is distinct from 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CSALDOORIGINAL", DbType="Float")]
+		public System.Nullable<double> CSALDOORIGINAL
+		{
+			get
+			{
+				return this._CSALDOORIGINAL;
+			}
+			set
+			{
+				if ((this._CSALDOORIGINAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CSALDOORIGINAL = value;
+					this.SendPropertyChanged("CSALDOORIGINAL");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOCUMENTOBLOQUEADO", DbType="Bit NOT NULL")]
+		public bool CDOCUMENTOBLOQUEADO
+		{
+			get
+			{
+				return this._CDOCUMENTOBLOQUEADO;
+			}
+			set
+			{
+				if ((this._CDOCUMENTOBLOQUEADO != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOCUMENTOBLOQUEADO = value;
+					this.SendPropertyChanged("CDOCUMENTOBLOQUEADO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL, starting at 0 on a new object.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALVECESGENERADO", DbType="Int NOT NULL")]
+		public int CTOTALVECESGENERADO
+		{
+			get
+			{
+				return this._CTOTALVECESGENERADO;
+			}
+			set
+			{
+				if ((this._CTOTALVECESGENERADO != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALVECESGENERADO = value;
+					this.SendPropertyChanged("CTOTALVECESGENERADO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOCUMENTOENUSO", DbType="Bit NOT NULL")]
+		public bool CDOCUMENTOENUSO
+		{
+			get
+			{
+				return this._CDOCUMENTOENUSO;
+			}
+			set
+			{
+				if ((this._CDOCUMENTOENUSO != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOCUMENTOENUSO = value;
+					this.SendPropertyChanged("CDOCUMENTOENUSO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Up to 36 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALUSUARIOUSANDO", DbType="NVarChar(36)")]
+		public string CCODIGOGLOBALUSUARIOUSANDO
+		{
+			get
+			{
+				return this._CCODIGOGLOBALUSUARIOUSANDO;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALUSUARIOUSANDO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALUSUARIOUSANDO = value;
+					this.SendPropertyChanged("CCODIGOGLOBALUSUARIOUSANDO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTACIONUSANDO", DbType="NVarChar(70)")]
+		public string CESTACIONUSANDO
+		{
+			get
+			{
+				return this._CESTACIONUSANDO;
+			}
+			set
+			{
+				if ((this._CESTACIONUSANDO != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTACIONUSANDO = value;
+					this.SendPropertyChanged("CESTACIONUSANDO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIPESTACIONUSANDO", DbType="NVarChar(50)")]
+		public string CIPESTACIONUSANDO
+		{
+			get
+			{
+				return this._CIPESTACIONUSANDO;
+			}
+			set
+			{
+				if ((this._CIPESTACIONUSANDO != value))
+				{
+					this.SendPropertyChanging();
+					this._CIPESTACIONUSANDO = value;
+					this.SendPropertyChanged("CIPESTACIONUSANDO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Up to 50 characters, wider than the 36 of CCODIGOGLOBALUSUARIOUSANDO.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALUSUARIOCREO", DbType="NVarChar(50)")]
+		public string CCODIGOGLOBALUSUARIOCREO
+		{
+			get
+			{
+				return this._CCODIGOGLOBALUSUARIOCREO;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALUSUARIOCREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALUSUARIOCREO = value;
+					this.SendPropertyChanged("CCODIGOGLOBALUSUARIOCREO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CALIASUSUARIOCREO", DbType="NVarChar(50)")]
+		public string CALIASUSUARIOCREO
+		{
+			get
+			{
+				return this._CALIASUSUARIOCREO;
+			}
+			set
+			{
+				if ((this._CALIASUSUARIOCREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CALIASUSUARIOCREO = value;
+					this.SendPropertyChanged("CALIASUSUARIOCREO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTACIONCREO", DbType="NVarChar(50)")]
+		public string CESTACIONCREO
+		{
+			get
+			{
+				return this._CESTACIONCREO;
+			}
+			set
+			{
+				if ((this._CESTACIONCREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTACIONCREO = value;
+					this.SendPropertyChanged("CESTACIONCREO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOSESIONUSANDO", DbType="NVarChar(36)")]
+		public string CCODIGOSESIONUSANDO
+		{
+			get
+			{
+				return this._CCODIGOSESIONUSANDO;
+			}
+			set
+			{
+				if ((this._CCODIGOSESIONUSANDO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOSESIONUSANDO = value;
+					this.SendPropertyChanged("CCODIGOSESIONUSANDO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL with no version role. It is compared for conflicts like any ordinary
+		/// column.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNOREVISION", DbType="Int NOT NULL")]
+		public int CNOREVISION
+		{
+			get
+			{
+				return this._CNOREVISION;
+			}
+			set
+			{
+				if ((this._CNOREVISION != value))
+				{
+					this.SendPropertyChanging();
+					this._CNOREVISION = value;
+					this.SendPropertyChanged("CNOREVISION");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NVarChar(MAX), compared in the concurrency WHERE clause like other columns left at the
+		/// default UpdateCheck.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOCUMENTOSORIGEN", DbType="NVarChar(MAX)")]
+		public string CDOCUMENTOSORIGEN
+		{
+			get
+			{
+				return this._CDOCUMENTOSORIGEN;
+			}
+			set
+			{
+				if ((this._CDOCUMENTOSORIGEN != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOCUMENTOSORIGEN = value;
+					this.SendPropertyChanged("CDOCUMENTOSORIGEN");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOCUMENTOSDESTINO", DbType="NVarChar(MAX)")]
+		public string CDOCUMENTOSDESTINO
+		{
+			get
+			{
+				return this._CDOCUMENTOSDESTINO;
+			}
+			set
+			{
+				if ((this._CDOCUMENTOSDESTINO != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOCUMENTOSDESTINO = value;
+					this.SendPropertyChanged("CDOCUMENTOSDESTINO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOSGLOBALESDOCUMENTOSORIGEN", DbType="NVarChar(MAX)")]
+		public string CCODIGOSGLOBALESDOCUMENTOSORIGEN
+		{
+			get
+			{
+				return this._CCODIGOSGLOBALESDOCUMENTOSORIGEN;
+			}
+			set
+			{
+				if ((this._CCODIGOSGLOBALESDOCUMENTOSORIGEN != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOSGLOBALESDOCUMENTOSORIGEN = value;
+					this.SendPropertyChanged("CCODIGOSGLOBALESDOCUMENTOSORIGEN");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOSGLOBALESDOCUMENTOSDESTINO", DbType="NVarChar(MAX)")]
+		public string CCODIGOSGLOBALESDOCUMENTOSDESTINO
+		{
+			get
+			{
+				return this._CCODIGOSGLOBALESDOCUMENTOSDESTINO;
+			}
+			set
+			{
+				if ((this._CCODIGOSGLOBALESDOCUMENTOSDESTINO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOSGLOBALESDOCUMENTOSDESTINO = value;
+					this.SendPropertyChanged("CCODIGOSGLOBALESDOCUMENTOSDESTINO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CREVISADA", DbType="Bit NOT NULL")]
+		public bool CREVISADA
+		{
+			get
+			{
+				return this._CREVISADA;
+			}
+			set
+			{
+				if ((this._CREVISADA != value))
+				{
+					this.SendPropertyChanging();
+					this._CREVISADA = value;
+					this.SendPropertyChanged("CREVISADA");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL, starting at 0 on a new object.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALVECESREVISADA", DbType="Int NOT NULL")]
+		public int CTOTALVECESREVISADA
+		{
+			get
+			{
+				return this._CTOTALVECESREVISADA;
+			}
+			set
+			{
+				if ((this._CTOTALVECESREVISADA != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALVECESREVISADA = value;
+					this.SendPropertyChanged("CTOTALVECESREVISADA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALUSUARIOREVISO", DbType="NVarChar(50)")]
+		public string CCODIGOGLOBALUSUARIOREVISO
+		{
+			get
+			{
+				return this._CCODIGOGLOBALUSUARIOREVISO;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALUSUARIOREVISO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALUSUARIOREVISO = value;
+					this.SendPropertyChanged("CCODIGOGLOBALUSUARIOREVISO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CALIASUSUARIOREVISO", DbType="NVarChar(50)")]
+		public string CALIASUSUARIOREVISO
+		{
+			get
+			{
+				return this._CALIASUSUARIOREVISO;
+			}
+			set
+			{
+				if ((this._CALIASUSUARIOREVISO != value))
+				{
+					this.SendPropertyChanging();
+					this._CALIASUSUARIOREVISO = value;
+					this.SendPropertyChanged("CALIASUSUARIOREVISO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTACIONREVISO", DbType="NVarChar(50)")]
+		public string CESTACIONREVISO
+		{
+			get
+			{
+				return this._CESTACIONREVISO;
+			}
+			set
+			{
+				if ((this._CESTACIONREVISO != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTACIONREVISO = value;
+					this.SendPropertyChanged("CESTACIONREVISO");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NVarChar(MAX) and included in the concurrency check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL1", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL1
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL1;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL1 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL1 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL2", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL2
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL2;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL2 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL2 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL2");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL3", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL3
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL3;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL3 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL3 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL3");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL4", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL4
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL4;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL4 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL4 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL4");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL5", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL5
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL5;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL5 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL5 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL5");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNOAFECTARINVENTARIO", DbType="Bit NOT NULL")]
+		public bool CNOAFECTARINVENTARIO
+		{
+			get
+			{
+				return this._CNOAFECTARINVENTARIO;
+			}
+			set
+			{
+				if ((this._CNOAFECTARINVENTARIO != value))
+				{
+					this.SendPropertyChanging();
+					this._CNOAFECTARINVENTARIO = value;
+					this.SendPropertyChanged("CNOAFECTARINVENTARIO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALRUTA", DbType="NVarChar(36)")]
+		public string CCODIGOGLOBALRUTA
+		{
+			get
+			{
+				return this._CCODIGOGLOBALRUTA;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALRUTA != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALRUTA = value;
+					this.SendPropertyChanged("CCODIGOGLOBALRUTA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALCONDUCTOR", DbType="NVarChar(36)")]
+		public string CCODIGOGLOBALCONDUCTOR
+		{
+			get
+			{
+				return this._CCODIGOGLOBALCONDUCTOR;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALCONDUCTOR != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALCONDUCTOR = value;
+					this.SendPropertyChanged("CCODIGOGLOBALCONDUCTOR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALCONDUCTORAYUDANTE", DbType="NVarChar(36)")]
+		public string CCODIGOGLOBALCONDUCTORAYUDANTE
+		{
+			get
+			{
+				return this._CCODIGOGLOBALCONDUCTORAYUDANTE;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALCONDUCTORAYUDANTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALCONDUCTORAYUDANTE = value;
+					this.SendPropertyChanged("CCODIGOGLOBALCONDUCTORAYUDANTE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCONDUCTORAYUDANTE", DbType="NVarChar(250)")]
+		public string CCONDUCTORAYUDANTE
+		{
+			get
+			{
+				return this._CCONDUCTORAYUDANTE;
+			}
+			set
+			{
+				if ((this._CCONDUCTORAYUDANTE != value))
+				{
+					this.SendPropertyChanging();
+					this._CCONDUCTORAYUDANTE = value;
+					this.SendPropertyChanged("CCONDUCTORAYUDANTE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOSTOTOTAL", DbType="Float NOT NULL")]
+		public double CCOSTOTOTAL
+		{
+			get
+			{
+				return this._CCOSTOTOTAL;
+			}
+			set
+			{
+				if ((this._CCOSTOTOTAL != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOSTOTOTAL = value;
+					this.SendPropertyChanged("CCOSTOTOTAL");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CDOCUMENTOWEB", DbType="Bit NOT NULL")]
+		public bool CDOCUMENTOWEB
+		{
+			get
+			{
+				return this._CDOCUMENTOWEB;
+			}
+			set
+			{
+				if ((this._CDOCUMENTOWEB != value))
+				{
+					this.SendPropertyChanging();
+					this._CDOCUMENTOWEB = value;
+					this.SendPropertyChanged("CDOCUMENTOWEB");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTIPODOCUMENTOORIGENTRANSFORMACION", DbType="NVarChar(50)")]
+		public string CTIPODOCUMENTOORIGENTRANSFORMACION
+		{
+			get
+			{
+				return this._CTIPODOCUMENTOORIGENTRANSFORMACION;
+			}
+			set
+			{
+				if ((this._CTIPODOCUMENTOORIGENTRANSFORMACION != value))
+				{
+					this.SendPropertyChanging();
+					this._CTIPODOCUMENTOORIGENTRANSFORMACION = value;
+					this.SendPropertyChanged("CTIPODOCUMENTOORIGENTRANSFORMACION");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL, and a new object holds 0 until it is set here or through TPROVEEDOR.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CIDPROVEEDOR", DbType="Int NOT NULL")]
+		public int CIDPROVEEDOR
+		{
+			get
+			{
+				return this._CIDPROVEEDOR;
+			}
+			set
+			{
+				if ((this._CIDPROVEEDOR != value))
+				{
+					// After TPROVEEDOR has been read or assigned, setting this id throws. Assign
+					// TPROVEEDOR instead, which copies its CIDPROVEEDOR here.
+					if (this._TPROVEEDOR.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._CIDPROVEEDOR = value;
+					this.SendPropertyChanged("CIDPROVEEDOR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALPRODUCTOSSERVICIOS", DbType="Float NOT NULL")]
+		public double CTOTALPRODUCTOSSERVICIOS
+		{
+			get
+			{
+				return this._CTOTALPRODUCTOSSERVICIOS;
+			}
+			set
+			{
+				if ((this._CTOTALPRODUCTOSSERVICIOS != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALPRODUCTOSSERVICIOS = value;
+					this.SendPropertyChanged("CTOTALPRODUCTOSSERVICIOS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALCONVERTIDOS", DbType="Float NOT NULL")]
+		public double CTOTALCONVERTIDOS
+		{
+			get
+			{
+				return this._CTOTALCONVERTIDOS;
+			}
+			set
+			{
+				if ((this._CTOTALCONVERTIDOS != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALCONVERTIDOS = value;
+					this.SendPropertyChanged("CTOTALCONVERTIDOS");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CTOTALPENDIENTES", DbType="Float NOT NULL")]
+		public double CTOTALPENDIENTES
+		{
+			get
+			{
+				return this._CTOTALPENDIENTES;
+			}
+			set
+			{
+				if ((this._CTOTALPENDIENTES != value))
+				{
+					this.SendPropertyChanging();
+					this._CTOTALPENDIENTES = value;
+					this.SendPropertyChanged("CTOTALPENDIENTES");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL6", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL6
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL6;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL6 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL6 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL6");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL7", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL7
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL7;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL7 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL7 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL7");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL8", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL8
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL8;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL8 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL8 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL8");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL9", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL9
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL9;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL9 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL9 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL9");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL10", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL10
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL10;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL10 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL10 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL10");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL11", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL11
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL11;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL11 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL11 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL11");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL12", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL12
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL12;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL12 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL12 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL12");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL13", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL13
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL13;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL13 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL13 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL13");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL14", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL14
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL14;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL14 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL14 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL14");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCAMPOADICIONAL15", DbType="NVarChar(MAX)")]
+		public string CCAMPOADICIONAL15
+		{
+			get
+			{
+				return this._CCAMPOADICIONAL15;
+			}
+			set
+			{
+				if ((this._CCAMPOADICIONAL15 != value))
+				{
+					this.SendPropertyChanging();
+					this._CCAMPOADICIONAL15 = value;
+					this.SendPropertyChanged("CCAMPOADICIONAL15");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALUSUARIOCANCELOINTERNO", DbType="NVarChar(50)")]
+		public string CCODIGOGLOBALUSUARIOCANCELOINTERNO
+		{
+			get
+			{
+				return this._CCODIGOGLOBALUSUARIOCANCELOINTERNO;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALUSUARIOCANCELOINTERNO != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALUSUARIOCANCELOINTERNO = value;
+					this.SendPropertyChanged("CCODIGOGLOBALUSUARIOCANCELOINTERNO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CALIASUSUARIOCANCELOINTERNO", DbType="NVarChar(50)")]
+		public string CALIASUSUARIOCANCELOINTERNO
+		{
+			get
+			{
+				return this._CALIASUSUARIOCANCELOINTERNO;
+			}
+			set
+			{
+				if ((this._CALIASUSUARIOCANCELOINTERNO != value))
+				{
+					this.SendPropertyChanging();
+					this._CALIASUSUARIOCANCELOINTERNO = value;
+					this.SendPropertyChanged("CALIASUSUARIOCANCELOINTERNO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTACIONCANCELOINTERNO", DbType="NVarChar(50)")]
+		public string CESTACIONCANCELOINTERNO
+		{
+			get
+			{
+				return this._CESTACIONCANCELOINTERNO;
+			}
+			set
+			{
+				if ((this._CESTACIONCANCELOINTERNO != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTACIONCANCELOINTERNO = value;
+					this.SendPropertyChanged("CESTACIONCANCELOINTERNO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALUSUARIOCANCELOSAT", DbType="NVarChar(50)")]
+		public string CCODIGOGLOBALUSUARIOCANCELOSAT
+		{
+			get
+			{
+				return this._CCODIGOGLOBALUSUARIOCANCELOSAT;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALUSUARIOCANCELOSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALUSUARIOCANCELOSAT = value;
+					this.SendPropertyChanged("CCODIGOGLOBALUSUARIOCANCELOSAT");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CALIASUSUARIOCANCELOSAT", DbType="NVarChar(50)")]
+		public string CALIASUSUARIOCANCELOSAT
+		{
+			get
+			{
+				return this._CALIASUSUARIOCANCELOSAT;
+			}
+			set
+			{
+				if ((this._CALIASUSUARIOCANCELOSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CALIASUSUARIOCANCELOSAT = value;
+					this.SendPropertyChanged("CALIASUSUARIOCANCELOSAT");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTACIONCANCELOSAT", DbType="NVarChar(50)")]
+		public string CESTACIONCANCELOSAT
+		{
+			get
+			{
+				return this._CESTACIONCANCELOSAT;
+			}
+			set
+			{
+				if ((this._CESTACIONCANCELOSAT != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTACIONCANCELOSAT = value;
+					this.SendPropertyChanged("CESTACIONCANCELOSAT");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCODIGOGLOBALUSUARIOREACTIVON", DbType="NVarChar(50)")]
+		public string CCODIGOGLOBALUSUARIOREACTIVON
+		{
+			get
+			{
+				return this._CCODIGOGLOBALUSUARIOREACTIVON;
+			}
+			set
+			{
+				if ((this._CCODIGOGLOBALUSUARIOREACTIVON != value))
+				{
+					this.SendPropertyChanging();
+					this._CCODIGOGLOBALUSUARIOREACTIVON = value;
+					this.SendPropertyChanged("CCODIGOGLOBALUSUARIOREACTIVON");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CALIASUSUARIOREACTIVON", DbType="NVarChar(50)")]
+		public string CALIASUSUARIOREACTIVON
+		{
+			get
+			{
+				return this._CALIASUSUARIOREACTIVON;
+			}
+			set
+			{
+				if ((this._CALIASUSUARIOREACTIVON != value))
+				{
+					this.SendPropertyChanging();
+					this._CALIASUSUARIOREACTIVON = value;
+					this.SendPropertyChanged("CALIASUSUARIOREACTIVON");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CESTACIONREACTIVON", DbType="NVarChar(50)")]
+		public string CESTACIONREACTIVON
+		{
+			get
+			{
+				return this._CESTACIONREACTIVON;
+			}
+			set
+			{
+				if ((this._CESTACIONREACTIVON != value))
+				{
+					this.SendPropertyChanging();
+					this._CESTACIONREACTIVON = value;
+					this.SendPropertyChanged("CESTACIONREACTIVON");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable DateTime: null stores NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFECHAULTIMAREACTIVACION", DbType="DateTime")]
+		public System.Nullable<System.DateTime> CFECHAULTIMAREACTIVACION
+		{
+			get
+			{
+				return this._CFECHAULTIMAREACTIVACION;
+			}
+			set
+			{
+				if ((this._CFECHAULTIMAREACTIVACION != value))
+				{
+					this.SendPropertyChanging();
+					this._CFECHAULTIMAREACTIVACION = value;
+					this.SendPropertyChanged("CFECHAULTIMAREACTIVACION");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL counter starting at 0 on a new object.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CNUMEROVECESINTENTOENVIOCORREO", DbType="Int NOT NULL")]
+		public int CNUMEROVECESINTENTOENVIOCORREO
+		{
+			get
+			{
+				return this._CNUMEROVECESINTENTOENVIOCORREO;
+			}
+			set
+			{
+				if ((this._CNUMEROVECESINTENTOENVIOCORREO != value))
+				{
+					this.SendPropertyChanging();
+					this._CNUMEROVECESINTENTOENVIOCORREO = value;
+					this.SendPropertyChanged("CNUMEROVECESINTENTOENVIOCORREO");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CMOTIVOCANCELACION", DbType="NVarChar(MAX)")]
+		public string CMOTIVOCANCELACION
+		{
+			get
+			{
+				return this._CMOTIVOCANCELACION;
+			}
+			set
+			{
+				if ((this._CMOTIVOCANCELACION != value))
+				{
+					this.SendPropertyChanging();
+					this._CMOTIVOCANCELACION = value;
+					this.SendPropertyChanged("CMOTIVOCANCELACION");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCOMENTARIOSCANCELACION", DbType="NVarChar(MAX)")]
+		public string CCOMENTARIOSCANCELACION
+		{
+			get
+			{
+				return this._CCOMENTARIOSCANCELACION;
+			}
+			set
+			{
+				if ((this._CCOMENTARIOSCANCELACION != value))
+				{
+					this.SendPropertyChanging();
+					this._CCOMENTARIOSCANCELACION = value;
+					this.SendPropertyChanged("CCOMENTARIOSCANCELACION");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Children match on their CIDABONO column, not on a column named after this note. This
+		/// side is the parent, so there is no IsForeignKey here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TNOTADEVOLUCIONCOMPRAS_TABONOCARGOPORDEVOLUCION", Storage="_TABONOCARGOPORDEVOLUCION", ThisKey="CIDNOTADEVOLUCIONCOMPRAS", OtherKey="CIDABONO")]
+		public EntitySet<TABONOCARGOPORDEVOLUCION> TABONOCARGOPORDEVOLUCION
+		{
+			get
+			{
+				return this._TABONOCARGOPORDEVOLUCION;
+			}
+			set
+			{
+				// Assign replaces the contents of the existing set instead of swapping the field.
+				// That keeps the attach/detach callbacks and the deferred loader in place, and
+				// runs detach for removed items and attach for added ones.
+				this._TABONOCARGOPORDEVOLUCION.Assign(value);
+			}
+		}
+		
+		/// <summary>
+		/// Line items match on their own CIDNOTADEVOLUCIONCOMPRAS column.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TNOTADEVOLUCIONCOMPRAS_TMOVIMIENTONOTADEVOLUCIONCOMPRAS", Storage="_TMOVIMIENTONOTADEVOLUCIONCOMPRAS", ThisKey="CIDNOTADEVOLUCIONCOMPRAS", OtherKey="CIDNOTADEVOLUCIONCOMPRAS")]
+		public EntitySet<TMOVIMIENTONOTADEVOLUCIONCOMPRAS> TMOVIMIENTONOTADEVOLUCIONCOMPRAS
+		{
+			get
+			{
+				return this._TMOVIMIENTONOTADEVOLUCIONCOMPRAS;
+			}
+			set
+			{
+				// Assign keeps the same EntitySet instance, so its callbacks still fire for every
+				// item removed or added.
+				this._TMOVIMIENTONOTADEVOLUCIONCOMPRAS.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TMONEDA_TNOTADEVOLUCIONCOMPRAS", Storage="_TMONEDA", ThisKey="CIDMONEDA", OtherKey="CIDMONEDA", IsForeignKey=true)]
+		public TMONEDA TMONEDA
+		{
+			get
+			{
+				return this._TMONEDA.Entity;
+			}
+			set
+			{
+				// Reading Entity can run the deferred load of the linked currency, so
+				// previousValue reflects the stored link even if nothing touched it earlier.
+				TMONEDA previousValue = this._TMONEDA.Entity;
+				// The second test lets the first assignment through even when it matches the
+				// current value, null included. That marks the reference as assigned, and from
+				// then on the CIDMONEDA setter throws instead of changing the id.
+				if (((previousValue != value) 
+							|| (this._TMONEDA.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// The reference is cleared before this note leaves the old currency's
+						// collection. If that collection's detach handler sets this property back
+						// to null, the test above then sees no change and returns instead of
+						// recursing.
+						this._TMONEDA.Entity = null;
+						previousValue.TNOTADEVOLUCIONCOMPRAS.Remove(this);
+					}
+					this._TMONEDA.Entity = value;
+					if ((value != null))
+					{
+						// Entity already holds the new currency at this point. An attach handler
+						// on the other side that assigns this property back therefore finds
+						// nothing to change.
+						value.TNOTADEVOLUCIONCOMPRAS.Add(this);
+						// The key is written to the field directly. Going through the CIDMONEDA
+						// setter would throw, because the reference now has an assigned value.
+						this._CIDMONEDA = value.CIDMONEDA;
+					}
+					else
+					{
+						// Removing the currency leaves the key at 0, not null, because the column
+						// is int NOT NULL. A submit in this state sends 0 as the currency id.
+						this._CIDMONEDA = default(int);
+					}
+					this.SendPropertyChanged("TMONEDA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TPROVEEDOR_TNOTADEVOLUCIONCOMPRAS", Storage="_TPROVEEDOR", ThisKey="CIDPROVEEDOR", OtherKey="CIDPROVEEDOR", IsForeignKey=true)]
+		public TPROVEEDOR TPROVEEDOR
+		{
+			get
+			{
+				return this._TPROVEEDOR.Entity;
+			}
+			set
+			{
+				TPROVEEDOR previousValue = this._TPROVEEDOR.Entity;
+				// The first assignment passes even when it is unchanged. After that, CIDPROVEEDOR
+				// can only change through this property.
+				if (((previousValue != value) 
+							|| (this._TPROVEEDOR.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// Cleared before the Remove for the same reason as in TMONEDA: a detach
+						// handler that writes back null finds nothing to change.
+						this._TPROVEEDOR.Entity = null;
+						previousValue.TNOTADEVOLUCIONCOMPRAS.Remove(this);
+					}
+					this._TPROVEEDOR.Entity = value;
+					if ((value != null))
+					{
+						// As with TMONEDA, Entity already equals value, so an attach handler that
+						// assigns this property back returns at the test above.
+						value.TNOTADEVOLUCIONCOMPRAS.Add(this);
+						// The key is copied into the field. The CIDPROVEEDOR setter would throw
+						// now that the reference is assigned.
+						this._CIDPROVEEDOR = value.CIDPROVEEDOR;
+					}
+					else
+					{
+						// With no supplier the key becomes 0, because the column is int NOT NULL.
+						this._CIDPROVEEDOR = default(int);
+					}
+					this.SendPropertyChanged("TPROVEEDOR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TTIPONOTADEVOLUCIONCOMPRAS_TNOTADEVOLUCIONCOMPRAS", Storage="_TTIPONOTADEVOLUCIONCOMPRAS", ThisKey="CIDTIPONOTADEVOLUCIONCOMPRAS", OtherKey="CIDTIPONOTADEVOLUCIONCOMPRAS", IsForeignKey=true)]
+		public TTIPONOTADEVOLUCIONCOMPRAS TTIPONOTADEVOLUCIONCOMPRAS
+		{
+			get
+			{
+				return this._TTIPONOTADEVOLUCIONCOMPRAS.Entity;
+			}
+			set
+			{
+				TTIPONOTADEVOLUCIONCOMPRAS previousValue = this._TTIPONOTADEVOLUCIONCOMPRAS.Entity;
+				// The first assignment passes even when unchanged, and from then on the id can
+				// only move through this property.
+				if (((previousValue != value) 
+							|| (this._TTIPONOTADEVOLUCIONCOMPRAS.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// Cleared before the Remove so a write-back from the old type's detach
+						// handler is a no-op here.
+						this._TTIPONOTADEVOLUCIONCOMPRAS.Entity = null;
+						previousValue.TNOTADEVOLUCIONCOMPRAS.Remove(this);
+					}
+					this._TTIPONOTADEVOLUCIONCOMPRAS.Entity = value;
+					if ((value != null))
+					{
+						// Entity is already set, so an attach handler assigning this property back
+						// stops at the test above.
+						value.TNOTADEVOLUCIONCOMPRAS.Add(this);
+						// Copied into the field because the CIDTIPONOTADEVOLUCIONCOMPRAS setter
+						// would now throw.
+						this._CIDTIPONOTADEVOLUCIONCOMPRAS = value.CIDTIPONOTADEVOLUCIONCOMPRAS;
+					}
+					else
+					{
+						// Clearing the type stores 0 as its id, because the column cannot hold
+						// NULL.
+						this._CIDTIPONOTADEVOLUCIONCOMPRAS = default(int);
+					}
+					this.SendPropertyChanged("TTIPONOTADEVOLUCIONCOMPRAS");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// DataContext listens here to learn that a tracked note is about to change.
+		/// </summary>
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		/// <summary>
+		/// Called before each field write and from the attach/detach handlers. Adding or removing a
+		/// child therefore also reports a pending change on this note.
+		/// </summary>
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		/// <summary>
+		/// A new args object is allocated on each call, because the property name differs from call
+		/// to call.
+		/// </summary>
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		/// <summary>
+		/// Runs when a child is added to TABONOCARGOPORDEVOLUCION. The note reports the pending
+		/// change first, then the child's back-reference is set to this note.
+		/// </summary>
+		private void attach_TABONOCARGOPORDEVOLUCION(TABONOCARGOPORDEVOLUCION entity)
+		{
+			this.SendPropertyChanging();
+			entity.TNOTADEVOLUCIONCOMPRAS = this;
+		}
+		
+		/// <summary>
+		/// Runs when a child leaves TABONOCARGOPORDEVOLUCION. It reports the pending change, then
+		/// clears the child's back-reference.
+		/// </summary>
+		private void detach_TABONOCARGOPORDEVOLUCION(TABONOCARGOPORDEVOLUCION entity)
+		{
+			this.SendPropertyChanging();
+			entity.TNOTADEVOLUCIONCOMPRAS = null;
+		}
+		
+		/// <summary>
+		/// Runs when a line item is added. It reports the pending change, then points the item at
+		/// this note.
+		/// </summary>
+		private void attach_TMOVIMIENTONOTADEVOLUCIONCOMPRAS(TMOVIMIENTONOTADEVOLUCIONCOMPRAS entity)
+		{
+			this.SendPropertyChanging();
+			entity.TNOTADEVOLUCIONCOMPRAS = this;
+		}
+		
+		/// <summary>
+		/// Runs when a line item is removed. It reports the pending change, then clears the item's
+		/// back-reference.
+		/// </summary>
+		private void detach_TMOVIMIENTONOTADEVOLUCIONCOMPRAS(TMOVIMIENTONOTADEVOLUCIONCOMPRAS entity)
+		{
+			this.SendPropertyChanging();
+			entity.TNOTADEVOLUCIONCOMPRAS = null;
+		}
+	}
+}
+#pragma warning restore 1591
