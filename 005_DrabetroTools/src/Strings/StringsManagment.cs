@@ -63,7 +63,7 @@ namespace Drabetro.Tools.Strings
         {
             return
                 Regex.IsMatch(value,
-                    "^[A-Z&amp;Ñ]{3,4}[0-9]{2}(0[1-9]|1[012])(0[1-9]|[12][0-9]|3[01])[A-Z0-9]{2}[0-9A]$");
+                    "^[A-Z&Ñ]{3,4}[0-9]{2}(0[1-9]|1[012])(0[1-9]|[12][0-9]|3[01])[A-Z0-9]{2}[0-9A]$");
         }
 
         public static bool ValidaEstructuraCurpSat(this string value)
