@@ -35,6 +35,7 @@ namespace Ejemplo
             argumentos = args;
             var fallas = 0;
             fallas += Ejecutar("Herramientas (005)", EjemploHerramientas.Ejecutar);
+            fallas += Ejecutar("Facturaxion (006)", EjemploFacturaxion.Ejecutar);
             Console.WriteLine(fallas == 0 ? "Todos los trabajos terminaron." : fallas + " trabajo(s) fallaron.");
             return fallas == 0 ? 0 : 1;
         }

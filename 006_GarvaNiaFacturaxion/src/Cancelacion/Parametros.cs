@@ -1,0 +1,134 @@
+namespace GarvaNia.Facturaxion.Cancelacion {
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class Parametros {
+        
+        private string codigoUsuarioProveedorField;
+        
+        private string codigoUsuarioField;
+        
+        private string rFCEmisorField;
+        
+        private ParametrosFolios foliosField;
+        
+        public Parametros() {
+            this.foliosField = new ParametrosFolios();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodigoUsuarioProveedor {
+            get {
+                return this.codigoUsuarioProveedorField;
+            }
+            set {
+                this.codigoUsuarioProveedorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodigoUsuario {
+            get {
+                return this.codigoUsuarioField;
+            }
+            set {
+                this.codigoUsuarioField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string RFCEmisor {
+            get {
+                return this.rFCEmisorField;
+            }
+            set {
+                this.rFCEmisorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public ParametrosFolios Folios {
+            get {
+                return this.foliosField;
+            }
+            set {
+                this.foliosField = value;
+            }
+        }
+
+
+        #region (Serialización/Deserialización - Métodos XML)
+
+        private static System.Xml.Serialization.XmlSerializer serializer;
+
+        private static System.Xml.Serialization.XmlSerializer Serializer {
+            get {
+                if ((Parametros.serializer == null)) {
+                    Parametros.serializer = new System.Xml.Serialization.XmlSerializer(typeof(Parametros));
+                }
+                return Parametros.serializer;
+            }
+        }
+
+        public virtual string Serialize(System.Text.Encoding encoding)
+        {
+            System.IO.StreamReader m_streamReader = null;
+            System.IO.MemoryStream m_memoryStream = null;
+            try {
+                m_memoryStream = new System.IO.MemoryStream();
+                var m_Settings = new System.Xml.XmlWriterSettings();
+                
+                m_Settings.Encoding = encoding;
+
+                var m_XmlWriter = System.Xml.XmlWriter.Create(m_memoryStream, m_Settings);
+                Serializer.Serialize(m_XmlWriter, this);
+                m_memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                m_streamReader = new System.IO.StreamReader(m_memoryStream);
+
+                return m_streamReader.ReadToEnd();
+            }
+            finally {
+                if ((m_streamReader != null)) {
+                    m_streamReader.Dispose();
+                }
+                if ((m_memoryStream != null)) {
+                    m_memoryStream.Dispose();
+                }
+            }
+        }
+
+        public virtual string Serialize()
+        {
+            return this.Serialize(System.Text.Encoding.UTF8);
+        }
+        #endregion
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ParametrosFolios {
+        
+        private List<object> uUIDField;
+        
+        public ParametrosFolios() {
+            this.uUIDField = new List<object>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("UUID", Order=0)]
+        public List<object> UUID {
+            get {
+                return this.uUIDField;
+            }
+            set {
+                this.uUIDField = value;
+            }
+        }
+    }
+}
