@@ -38,6 +38,7 @@ namespace Ejemplo
             fallas += Ejecutar("Control de versiones (002)", EjemploControlVersiones.Ejecutar);
             fallas += Ejecutar("Reportes Excel (007)", EjemploReportes.Ejecutar);
             fallas += Ejecutar("Comprobantes (001)", EjemploComprobantes.Ejecutar);
+            fallas += Ejecutar("Facturaxion (006)", EjemploFacturaxion.Ejecutar);
             Console.WriteLine(fallas == 0 ? "Todos los trabajos terminaron." : fallas + " trabajo(s) fallaron.");
             return fallas == 0 ? 0 : 1;
         }
