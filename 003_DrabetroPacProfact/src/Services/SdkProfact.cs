@@ -258,7 +258,7 @@ namespace Drabetro.Pac.Profact.Services
 
         /// <summary>
         /// Same flow as ObtieneComprobanteFiscalDigital, but calls the retention endpoint. The
-        /// version and stamp are read from a "cfdi:Comprobante" root in the returned XML.
+        /// version is read from the root element of the returned XML (retenciones:Retenciones).
         /// </summary>
         public ResultadoTimbrado ObtieneRetencion(string folioFiscal)
         {
@@ -282,8 +282,7 @@ namespace Drabetro.Pac.Profact.Services
                 doc.XmlResolver = null;
                 doc.LoadXml(respuesta.Xml);
                 
-                XmlNodeList node = doc.GetElementsByTagName("cfdi:Comprobante");
-                XmlAttributeCollection attCol = node[0].Attributes;
+                XmlAttributeCollection attCol = doc.DocumentElement.Attributes;
                 XmlNode x = attCol.GetNamedItem("version");
                 if (x == null)
                     x = attCol.GetNamedItem("Version");
@@ -482,7 +481,7 @@ namespace Drabetro.Pac.Profact.Services
 
         /// <summary>
         /// Same flow as TimbrarComprobanteFiscalDigital, but sent to the retention endpoint. The
-        /// version lookup still expects a "cfdi:Comprobante" element in preCfdi.
+        /// version is read from the root element of preCfdi (retenciones:Retenciones).
         /// </summary>
         public ResultadoTimbrado TimbraRetencion(string preCfdi, string idComprobante)
         {
@@ -507,8 +506,7 @@ namespace Drabetro.Pac.Profact.Services
                 doc.XmlResolver = null;
                 doc.LoadXml(preCfdi);
 
-                XmlNodeList node = doc.GetElementsByTagName("cfdi:Comprobante");
-                XmlAttributeCollection attCol = node[0].Attributes;
+                XmlAttributeCollection attCol = doc.DocumentElement.Attributes;
                 XmlNode x = attCol.GetNamedItem("version");
                 if (x == null)
                     x = attCol.GetNamedItem("Version");

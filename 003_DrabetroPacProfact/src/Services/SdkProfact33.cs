@@ -416,10 +416,9 @@ namespace Drabetro.Pac.Profact.Services
         if (resultadoTimbrado.NumeroError != "0")
           return resultadoTimbrado;
         XmlDocument xmlDocument = new XmlDocument();
-        // The version comes from the returned XML, whose root must be "cfdi:Comprobante" for the
-        // lookup to succeed.
+        // The version comes from the root element of the returned XML (retenciones:Retenciones).
         xmlDocument.LoadXml(resultadoTimbrado.Xml);
-        XmlNode namedItem1 = xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("version") ?? xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("Version");
+        XmlNode namedItem1 = xmlDocument.DocumentElement.Attributes.GetNamedItem("version") ?? xmlDocument.DocumentElement.Attributes.GetNamedItem("Version");
         if (namedItem1.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
@@ -646,11 +645,11 @@ namespace Drabetro.Pac.Profact.Services
         if (resultadoTimbrado.NumeroError != "0")
           return resultadoTimbrado;
         XmlDocument xmlDocument = new XmlDocument();
-        // As in TimbrarComprobanteFiscalDigital, the version is taken from the submitted document
-        // and requires a "cfdi:Comprobante" root. The returned XML is then parsed with the CFDI
-        // entities.
+        // As in TimbrarComprobanteFiscalDigital, the version is taken from the submitted document,
+        // here from its root element (retenciones:Retenciones). The returned XML is then parsed with
+        // the CFDI entities.
         xmlDocument.LoadXml(preCfdi);
-        XmlNode namedItem1 = xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("version") ?? xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("Version");
+        XmlNode namedItem1 = xmlDocument.DocumentElement.Attributes.GetNamedItem("version") ?? xmlDocument.DocumentElement.Attributes.GetNamedItem("Version");
         if (namedItem1.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);

@@ -497,8 +497,8 @@ namespace Drabetro.Pac.Profact.Services
             try
             {
                 Timbrado servicio = new Timbrado();
-                // The folio is sent as given. Despite being a withholding, the XML is parsed under
-                // the same cfdi:Comprobante rules as invoices.
+                // The folio is sent as given. The version is read from the root element of the
+                // returned XML (retenciones:Retenciones).
                 Object[] resultado = servicio.ObtieneRetencion(usuarioIntegrador, rfcEmisor, folioFiscal);
 
                 ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado
@@ -517,8 +517,7 @@ namespace Drabetro.Pac.Profact.Services
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(resultadoTimbrado.Xml);
 
-                XmlNodeList list = xmlDoc.GetElementsByTagName("cfdi:Comprobante");
-                XmlAttributeCollection attributes = list[0].Attributes;
+                XmlAttributeCollection attributes = xmlDoc.DocumentElement.Attributes;
                 XmlNode xAttrVersion = attributes.GetNamedItem("version");
 
                 if (xAttrVersion == null)
@@ -779,8 +778,7 @@ namespace Drabetro.Pac.Profact.Services
                 // by the service.
                 xmlDoc.LoadXml(preCfdi);
 
-                XmlNodeList list = xmlDoc.GetElementsByTagName("cfdi:Comprobante");
-                XmlAttributeCollection attributes = list[0].Attributes;
+                XmlAttributeCollection attributes = xmlDoc.DocumentElement.Attributes;
                 XmlNode xAttrVersion = attributes.GetNamedItem("version");
 
                 if (xAttrVersion == null)
