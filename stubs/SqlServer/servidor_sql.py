@@ -560,7 +560,7 @@ def reescribir_tabla(fs):
                 nueva.append("PRIMARY KEY AUTOINCREMENT")
                 if i + 1 < len(s) and s[i + 1] == "(":
                     i = cierre(s, i + 1)
-            elif p in ("CLUSTERED", "NONCLUSTERED"):
+            elif p in ("CLUSTERED", "NONCLUSTERED") or (p in ("PRIMARY", "KEY") and "IDENTITY" in [pal(y) for y in s]):
                 pass
             else:
                 nueva.append(x)
@@ -881,8 +881,12 @@ class Sesion:
     def login(self, datos):
         ib, cch = struct.unpack_from("<HH", datos, 68)
         bd = datos[ib:ib + cch * 2].decode("utf-16-le") or "master"
+        ib, cch = struct.unpack_from("<HH", datos, 40)
+        usuario = datos[ib:ib + cch * 2].decode("utf-16-le")
         if not existe_bd(bd):
-            return token_error(4060, 'Cannot open database "%s" requested by the login. The login failed.' % bd, 11) + token_done(0x02), False
+            # 18456 after 4060, as SQL Server does: the client then gives up at once instead of retrying.
+            return (token_error(4060, 'Cannot open database "%s" requested by the login. The login failed.' % bd, 11)
+                    + token_error(18456, "Login failed for user '%s'." % usuario, 14) + token_done(0x02)), False
         self.bd_login = bd
         cambio = self.usar(bd)
         nombre = "Microsoft SQL Server"
