@@ -192,7 +192,7 @@ def leer_valor(r, t, n, prec, escala):
     if t == 0x24:
         return str(uuid.UUID(bytes_le=crudo)).upper()
     if t in (0xE7, 0xEF, 0x63, 0xF1):
-        return crudo.decode("utf-16-le")
+        return crudo.decode("utf-16-le").lstrip("\ufeff")
     if t in (0xA7, 0xAF, 0x23):
         return crudo.decode("cp1252")
     return bytes(crudo)
@@ -402,7 +402,7 @@ def dividir(texto):
                 corta = True
             if p == "SELECT" and (primera == "WITH" or (primera == "INSERT" and not hubo_values)):
                 corta = False
-            if p in ("CREATE", "ALTER", "DROP") and siguiente not in OBJETOS:
+            if (p in ("CREATE", "ALTER", "DROP") and siguiente not in OBJETOS) or (p == "WITH" and siguiente == "("):
                 corta = False
             if p == "ELSE" and casos > 0:
                 corta = False
@@ -462,8 +462,21 @@ def siguiente_sig(fs, i):
 FECHAS = {"DATETIME", "DATETIME2", "SMALLDATETIME", "DATE", "TIME", "DATETIMEOFFSET"}
 
 
-def reescribir(fs):
-    """Token rewrites of one statement for SQLite."""
+def es_texto(fs, i, textos):
+    """Whether the operand at fs[i] is a string: a literal, a parameter holding text or a CAST/CONVERT to a char type."""
+    if i < 0 or i >= len(fs):
+        return False
+    f = fs[i]
+    if f[:1] == "'" or f[:2] in ("N'", "n'") or f.lstrip("@").lower() in textos:
+        return True
+    if pal(f) in ("CAST", "CONVERT") and i + 1 < len(fs) and fs[siguiente_sig(fs, i + 1)] == "(":
+        k = siguiente_sig(fs, i + 1)
+        return "CHAR" in "".join(fs[k:cierre(fs, k)]).upper()
+    return False
+
+
+def reescribir(fs, textos=()):
+    """Token rewrites of one statement for SQLite; textos are the names of the parameters holding text."""
     fs = list(fs)
     salida, i = [], 0
     while i < len(fs):
@@ -510,7 +523,7 @@ def reescribir(fs):
             continue
         elif p == "MAX" and salida and salida[-1] == "(" and k < len(fs) and fs[k] == ")":
             salida.append("-1")
-        elif f == "+" and any(x[:1] == "'" or x[:2] in ("N'", "n'") for x in (next((y for y in reversed(salida) if sig(y)), ""), fs[k] if k < len(fs) else "")):
+        elif f == "+" and (es_texto(salida, max([j for j, y in enumerate(salida) if sig(y)] or [-1]), textos) or es_texto(fs, k, textos)):
             salida.append("||")
         else:
             salida.append(f)
@@ -693,6 +706,7 @@ class Sesion:
         fin = 0xFF if dentro else 0xFD
         s = [x for x in fs if sig(x)]
         p0, p1 = pal(s[0]), pal(s[1]) if len(s) > 1 else ""
+        textos = [n.lower() for n, v in parametros.items() if isinstance(v, str)]
         if p0 == "USE":
             return self.usar(s[1]) + token_done(0, 0, 0, fin)
         if p0 == "SET" or (p0 == "ALTER" and p1 == "DATABASE") or p0 in ("DECLARE", "PRINT"):
@@ -723,21 +737,25 @@ class Sesion:
                 self.con.execute(texto)
             return token_done(0, 0, 0, fin)
         if p0 == "CREATE" and p1 == "TABLE":
-            texto = reescribir_tabla(reescribir(fs))
+            texto = reescribir_tabla(reescribir(fs, textos))
         else:
-            r = reescribir(fs)
+            r = reescribir(fs, textos)
             if p0 == "CREATE" and "INDEX" in [pal(x) for x in s]:
                 sin = [x for x in r if pal(x) not in ("CLUSTERED", "NONCLUSTERED")]
                 sin = sin[:cierre(sin, sin.index("(")) + 1]
                 r = sin
             texto = "".join(r)
+        self.catalogo(texto)
+        return self.ejecutar(texto, parametros, p0, fin)
+
+    def catalogo(self, texto):
+        """sys.databases and sys.indexes, answered from the server's own catalog."""
         if "sys_databases" in texto:
             self.con.execute("CREATE TEMP TABLE IF NOT EXISTS sys_databases (name TEXT, database_id INT)")
             self.con.execute("DELETE FROM temp.sys_databases")
             self.con.executemany("INSERT INTO temp.sys_databases VALUES (?, ?)", [(n, i + 1) for i, n in enumerate(bases())])
         if "sys_indexes" in texto:
             self.con.execute("CREATE TEMP VIEW IF NOT EXISTS sys_indexes AS SELECT name, tbl_name AS object_id FROM sqlite_master WHERE type = 'index'")
-        return self.ejecutar(texto, parametros, p0, fin)
 
     def ejecutar(self, texto, parametros, p0, fin):
         try:
@@ -792,8 +810,9 @@ class Sesion:
         s = [x for x in piezas[i] if sig(x)]
         if pal(s[0]) != "IF":
             return self.sentencia(piezas[i], parametros, dentro), i + 1
-        condicion = "".join(reescribir(piezas[i][piezas[i].index(s[0]) + 1:]))
+        condicion = "".join(reescribir(piezas[i][piezas[i].index(s[0]) + 1:], [n.lower() for n, v in parametros.items() if isinstance(v, str)]))
         try:
+            self.catalogo(condicion)
             cierto = self.con.execute("SELECT CASE WHEN %s THEN 1 ELSE 0 END" % condicion, parametros).fetchone()[0]
         except sqlite3.Error as e:
             raise error_de(e)
@@ -886,7 +905,7 @@ class Sesion:
         ib, cch = struct.unpack_from("<HH", datos, 40)
         usuario = datos[ib:ib + cch * 2].decode("utf-16-le")
         if not existe_bd(bd):
-            # 18456 after 4060, as SQL Server does: the client then gives up at once instead of retrying.
+            # 4060 then 18456, as SQL Server answers a login to an unknown database.
             return (token_error(4060, 'Cannot open database "%s" requested by the login. The login failed.' % bd, 11)
                     + token_error(18456, "Login failed for user '%s'." % usuario, 14) + token_done(0x02)), False
         self.bd_login = bd
