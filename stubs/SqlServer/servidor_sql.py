@@ -570,6 +570,8 @@ def reescribir_tabla(fs):
                     if "IDENTITY" not in [pal(y) for y in s]:
                         nueva += ["("] + ["-1" if pal(y) == "MAX" else y for y in s[i + 1:j]] + [")"]
                     i = j + 1
+                if p in ("CHAR", "VARCHAR", "NCHAR", "NVARCHAR", "TEXT", "NTEXT", "SYSNAME"):
+                    nueva.append("COLLATE NOCASE")   # SQL Server's default collation ignores case
                 continue
             if p == "IDENTITY":
                 nueva.append("PRIMARY KEY AUTOINCREMENT")
@@ -624,8 +626,10 @@ def tipo_expresion(fs):
         return None
     if p == "CAST":
         return tipo_cast(fs, 0)
-    if p in ("COUNT", "COUNT_BIG"):
-        return ("int", 4 if p == "COUNT" else 8, 0, 0)
+    if p in ("COUNT", "COUNT_BIG", "LEN", "CHARINDEX"):
+        return ("int", 8 if p == "COUNT_BIG" else 4, 0, 0)
+    if p in ("GETDATE", "GETUTCDATE", "SYSDATETIME"):
+        return ("fecha", 8, 0, 0)
     if p == "CASE":
         return next((tipo_cast(fs, k) for k in range(len(fs) - 1) if pal(fs[k]) == "CAST" and fs[k + 1] == "("), None)
     return None
@@ -793,7 +797,10 @@ class Sesion:
                 t = tipo_declarado(decl[i])
             if t is None and i < len(decl) and decl[i].upper() == "INTEGER":
                 t = ("int", 4, 0, 0)
-            tipos.append(t or tipo_por_valores([f[i] for f in filas]))
+            t = t or tipo_por_valores([f[i] for f in filas])
+            if t[0] in ("texto", "bin") and any(f[i] is not None and len(f[i] if isinstance(f[i], bytes) else str(f[i])) * (t[0] == "texto" and 2 or 1) > 8000 for f in filas):
+                t = (t[0], -1, 0, 0)
+            tipos.append(t)
         return tipos
 
     def lote(self, texto, parametros, dentro=False):
