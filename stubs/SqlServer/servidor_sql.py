@@ -402,7 +402,9 @@ def dividir(texto):
                 corta = True
             if p == "SELECT" and (primera == "WITH" or (primera == "INSERT" and not hubo_values)):
                 corta = False
-            if (p in ("CREATE", "ALTER", "DROP") and siguiente not in OBJETOS) or (p == "WITH" and siguiente == "("):
+            if p in ("CREATE", "ALTER", "DROP") and siguiente not in OBJETOS:
+                corta = False
+            if p == "WITH" and primera == "CREATE":    # CREATE INDEX ... WITH (options) ON [PRIMARY]
                 corta = False
             if p == "ELSE" and casos > 0:
                 corta = False
@@ -680,6 +682,8 @@ def abrir(nombre):
     c.create_function("datalength", 1, lambda s: None if s is None else len(s) if isinstance(s, bytes) else len(str(s)) * 2)
     c.create_function("object_id", 1, lambda n: nombre_objeto(n) if c.execute("SELECT 1 FROM sqlite_master WHERE lower(name) = lower(?)", (nombre_objeto(n),)).fetchone() else None)
     c.execute("PRAGMA foreign_keys = OFF")
+    # Also read by IF conditions (SdkDataAccessCentral's index script), which do not pass through sentencia.
+    c.execute("CREATE TEMP VIEW sys_indexes AS SELECT name, tbl_name AS object_id FROM sqlite_master WHERE type = 'index'")
     return c
 
 
@@ -753,13 +757,11 @@ class Sesion:
         return self.ejecutar(texto, parametros, p0, fin)
 
     def catalogo(self, texto):
-        """sys.databases and sys.indexes, answered from the server's own catalog."""
+        """sys.databases, answered from the server's own catalog (sys.indexes is a view made by abrir)."""
         if "sys_databases" in texto:
             self.con.execute("CREATE TEMP TABLE IF NOT EXISTS sys_databases (name TEXT, database_id INT)")
             self.con.execute("DELETE FROM temp.sys_databases")
             self.con.executemany("INSERT INTO temp.sys_databases VALUES (?, ?)", [(n, i + 1) for i, n in enumerate(bases())])
-        if "sys_indexes" in texto:
-            self.con.execute("CREATE TEMP VIEW IF NOT EXISTS sys_indexes AS SELECT name, tbl_name AS object_id FROM sqlite_master WHERE type = 'index'")
 
     def ejecutar(self, texto, parametros, p0, fin):
         try:
