@@ -43,11 +43,8 @@ def leer_mensaje(s):
 def enviar(s, datos, tipo=0x04):
     tope = TAM_PAQUETE - 8
     partes = [datos[i:i + tope] for i in range(0, len(datos), tope)] or [b""]
-    salida = b""
-    for i, parte in enumerate(partes):
-        ultimo = i == len(partes) - 1
-        salida += struct.pack(">BBHHBB", tipo, 1 if ultimo else 0, len(parte) + 8, 0, (i + 1) & 0xFF, 0) + parte
-    s.sendall(salida)
+    s.sendall(b"".join(struct.pack(">BBHHBB", tipo, 1 if i == len(partes) - 1 else 0, len(parte) + 8, 0, (i + 1) & 0xFF, 0) + parte
+                       for i, parte in enumerate(partes)))
 
 
 def b_varchar(texto):
@@ -349,10 +346,10 @@ def valor_fila(tipo, v):
 
 
 def conjunto_resultados(nombres, tipos, filas):
-    salida = struct.pack("<BH", 0x81, len(nombres)) + b"".join(metadatos(n, t) for n, t in zip(nombres, tipos))
+    salida = [struct.pack("<BH", 0x81, len(nombres))] + [metadatos(n, t) for n, t in zip(nombres, tipos)]
     for fila in filas:
-        salida += b"\xD1" + b"".join(valor_fila(t, v) for t, v in zip(tipos, fila))
-    return salida
+        salida += [b"\xD1"] + [valor_fila(t, v) for t, v in zip(tipos, fila)]
+    return b"".join(salida)
 
 
 # ---------------------------------------------------------------- T-SQL to SQLite
@@ -781,7 +778,7 @@ class Sesion:
     def tipos(self, texto, nombres, filas):
         decl = []
         try:
-            vista = re.sub(r"[@:$][\w#$]+", "NULL", re.sub(r"'(?:[^']|'')*'", lambda m: m.group(0).replace("@", "\x01"), texto)).replace("\x01", "@")
+            vista = "".join("NULL" if f[:1] == "@" else f for f in fichas(texto))
             self.con.execute("CREATE TEMP VIEW _tipos AS " + vista)
             try:
                 decl = [r[2] for r in self.con.execute("PRAGMA temp.table_info(_tipos)")]
@@ -848,8 +845,8 @@ class Sesion:
     # -- requests
 
     def responder(self, tipo, estado, datos):
-        if estado & 0x08:
-            if self.con is not None and self.con.in_transaction:
+        if estado & 0x18:   # RESETCONNECTION (0x08) rolls back; RESETCONNECTIONSKIPTRAN (0x10) keeps the transaction
+            if estado & 0x08 and self.con is not None and self.con.in_transaction:
                 self.con.execute("ROLLBACK")
             self.usar(self.bd_login)
         if tipo == 0x01:
