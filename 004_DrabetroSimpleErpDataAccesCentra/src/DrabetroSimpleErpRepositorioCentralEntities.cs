@@ -36,14 +36,14 @@ namespace Drabetro.SimpleErp.DataAcces.Central
             sqlBuilder.MultipleActiveResultSets = true;
             string cadena = sqlBuilder.ConnectionString;
             
-            var entityBuilder = new System.Data.EntityClient.EntityConnectionStringBuilder();
+            var entityBuilder = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             entityBuilder.Provider = "System.Data.SqlClient";
             entityBuilder.ProviderConnectionString = cadena;
             // The mapping is read from resources named Repository.csdl, .ssdl and .msl in any
             // loaded assembly; renaming the model breaks connection opening.
             entityBuilder.Metadata = @"res://*/Repository.csdl|res://*/Repository.ssdl|res://*/Repository.msl";
             
-            var cnn = new System.Data.EntityClient.EntityConnection(entityBuilder.ConnectionString);
+            var cnn = new System.Data.Entity.Core.EntityClient.EntityConnection(entityBuilder.ConnectionString);
 
             DrabetroSimpleErpRepositorioCentralEntities dbForUsername = new DrabetroSimpleErpRepositorioCentralEntities(cnn, contextOwnsConnection);
             
