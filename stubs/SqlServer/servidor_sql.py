@@ -404,6 +404,8 @@ def dividir(texto):
                 corta = False
             if p in ("CREATE", "ALTER", "DROP") and siguiente not in OBJETOS:
                 corta = False
+            if p == "WITH" and primera == "CREATE":    # CREATE INDEX ... WITH (options) ON [PRIMARY]
+                corta = False
             if p == "ELSE" and casos > 0:
                 corta = False
             if primera in ("IF", "ELSE") and len([x for x in actual if sig(x)]) == 1 and p != "IF":
@@ -663,6 +665,8 @@ def abrir(nombre):
     c.create_function("datalength", 1, lambda s: None if s is None else len(s) if isinstance(s, bytes) else len(str(s)) * 2)
     c.create_function("object_id", 1, lambda n: nombre_objeto(n) if c.execute("SELECT 1 FROM sqlite_master WHERE lower(name) = lower(?)", (nombre_objeto(n),)).fetchone() else None)
     c.execute("PRAGMA foreign_keys = OFF")
+    # Also read by IF conditions (SdkDataAccessCentral's index script), which do not pass through sentencia.
+    c.execute("CREATE TEMP VIEW sys_indexes AS SELECT name, tbl_name AS object_id FROM sqlite_master WHERE type = 'index'")
     return c
 
 
