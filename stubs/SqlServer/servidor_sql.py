@@ -398,6 +398,8 @@ def dividir(texto):
             corta = previo not in ("UNION", "ALL", "EXCEPT", "INTERSECT", "AS", "ON", "TABLE", "INDEX", "VIEW", "DATABASE")
             if p == "SET" and primera in ("UPDATE", "ALTER"):
                 corta = False
+            if primera == "SET" and previo == "ON":
+                corta = True
             if p == "SELECT" and (primera == "WITH" or (primera == "INSERT" and not hubo_values)):
                 corta = False
             if p in ("CREATE", "ALTER", "DROP") and siguiente not in OBJETOS:
