@@ -36,6 +36,7 @@ namespace Ejemplo
             var fallas = 0;
             fallas += Ejecutar("Herramientas (005)", EjemploHerramientas.Ejecutar);
             fallas += Ejecutar("Reportes Excel (007)", EjemploReportes.Ejecutar);
+            fallas += Ejecutar("Base de datos de la empresa (008)", EjemploSQLServer.Ejecutar);
             Console.WriteLine(fallas == 0 ? "Todos los trabajos terminaron." : fallas + " trabajo(s) fallaron.");
             return fallas == 0 ? 0 : 1;
         }
