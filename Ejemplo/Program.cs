@@ -34,13 +34,14 @@ namespace Ejemplo
         {
             argumentos = args;
             var fallas = 0;
-            fallas += Ejecutar("Herramientas (005)", EjemploHerramientas.Ejecutar);
-            fallas += Ejecutar("Control de versiones (002)", EjemploControlVersiones.Ejecutar);
-            fallas += Ejecutar("Reportes Excel (007)", EjemploReportes.Ejecutar);
             fallas += Ejecutar("Comprobantes (001)", EjemploComprobantes.Ejecutar);
-            fallas += Ejecutar("Facturaxion (006)", EjemploFacturaxion.Ejecutar);
+            fallas += Ejecutar("Control de versiones (002)", EjemploControlVersiones.Ejecutar);
             fallas += Ejecutar("Profact (003)", EjemploProfact.Ejecutar);
             fallas += Ejecutar("Repositorio central (004)", EjemploCentral.Ejecutar);
+            fallas += Ejecutar("Herramientas (005)", EjemploHerramientas.Ejecutar);
+            fallas += Ejecutar("Facturaxion (006)", EjemploFacturaxion.Ejecutar);
+            fallas += Ejecutar("Reportes Excel (007)", EjemploReportes.Ejecutar);
+            fallas += Ejecutar("Base de datos de la empresa (008)", EjemploSQLServer.Ejecutar);
             Console.WriteLine(fallas == 0 ? "Todos los trabajos terminaron." : fallas + " trabajo(s) fallaron.");
             return fallas == 0 ? 0 : 1;
         }
