@@ -21,6 +21,8 @@ namespace Enterprise.Tests
             Assert.Matches("^([0-9A-F]{2})+$", cifrado);
             Assert.Equal(16, cifrado.Length / 2);
             Assert.Equal("Factura 123", new Decrypt(Clave, Semilla, cifrado).ToString());
+            var conAcentos = new Encrypt(Clave, Semilla, "Compañía Eléctrica").ToString();
+            Assert.Equal("Compañía Eléctrica", new Decrypt(Clave, Semilla, conAcentos).ToString());
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace Drabetro.Tools.Cryptography
                     CryptoStreamMode.Read);
                 var buffer = new byte[numArray.Length];
                 cryptoStream.Read(buffer, 0, buffer.Length);
-                var str = new ASCIIEncoding().GetString(buffer);
+                var str = new UTF8Encoding().GetString(buffer);
                 if (str.Length > 0)
                     str = str.Trim(new[] {'\0', ' '});
                 this.OriginalString = str;

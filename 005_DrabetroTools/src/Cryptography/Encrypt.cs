@@ -29,7 +29,7 @@ namespace Drabetro.Tools.Cryptography
                 var cryptoStream = new CryptoStream(writeStream,
                     new TripleDESCryptoServiceProvider().CreateEncryptor(this.rgbClave, this.rgbSemilla),
                     CryptoStreamMode.Write);
-                var bytes = new ASCIIEncoding().GetBytes(this.OriginalString);
+                var bytes = new UTF8Encoding().GetBytes(this.OriginalString);
                 cryptoStream.Write(bytes, 0, bytes.Length);
                 cryptoStream.FlushFinalBlock();
                 var toArray = writeStream.ToArray();
