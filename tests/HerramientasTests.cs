@@ -99,6 +99,8 @@ namespace Enterprise.Tests
                 "el cliente y los clientes".ReplaceTextWithExactCase("cliente", "CLIENTE", true));
             Assert.Equal("el CLIENTE y los CLIENTEs",
                 "el cliente y los clientes".ReplaceTextWithExactCase("cliente", "CLIENTE", false));
+            Assert.Equal("total (IVA) y total IVA",
+                "total (iva) y total IVA".ReplaceTextWithExactCase("(iva)", "(IVA)", false));
         }
 
         [Fact]

@@ -88,7 +88,7 @@ namespace Drabetro.Tools.Strings
         public static string ReplaceTextWithExactCase(this string textoOriginal, string textToFind, string textToReplace,
             bool matchCase)
         {
-            textToFind = matchCase ? $"\\b{textToFind}\\b" : textToFind;
+            textToFind = matchCase ? $"\\b{Regex.Escape(textToFind)}\\b" : Regex.Escape(textToFind);
             return Regex.Replace(textoOriginal, textToFind, textToReplace);
         }
     }
