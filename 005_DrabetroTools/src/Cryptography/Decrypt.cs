@@ -25,25 +25,25 @@ namespace Drabetro.Tools.Cryptography
             try
             {
                 var intLength = this.EncryptedString.Length;
-                var numArray = new byte[intLength/2];
-                var index1 = -1;
-                for (var index2 = 0; index2 < intLength; index2 += 2)
+                var encryptedBytes = new byte[intLength/2];
+                var byteIndex = -1;
+                for (var hexIndex = 0; hexIndex < intLength; hexIndex += 2)
                 {
-                    ++index1;
-                    var s = this.EncryptedString.Substring(index2, 2);
-                    numArray[index1] = Convert.ToByte(s, 16);
+                    ++byteIndex;
+                    var byteHex = this.EncryptedString.Substring(hexIndex, 2);
+                    encryptedBytes[byteIndex] = Convert.ToByte(byteHex, 16);
                 }
-                var readStream = new MemoryStream(numArray);
+                var readStream = new MemoryStream(encryptedBytes);
                 var cryptoStream = new CryptoStream(readStream,
                     new TripleDESCryptoServiceProvider().CreateDecryptor(this.rgbClave, this.rgbSemilla),
                     CryptoStreamMode.Read);
-                var buffer = new byte[numArray.Length];
+                var buffer = new byte[encryptedBytes.Length];
                 cryptoStream.Read(buffer, 0, buffer.Length);
-                var str = new UTF8Encoding().GetString(buffer);
-                if (str.Length > 0)
-                    str = str.Trim(new[] {'\0', ' '});
-                this.OriginalString = str;
-                return str;
+                var decryptedText = new UTF8Encoding().GetString(buffer);
+                if (decryptedText.Length > 0)
+                    decryptedText = decryptedText.Trim(new[] {'\0', ' '});
+                this.OriginalString = decryptedText;
+                return decryptedText;
             }
             catch
             {
