@@ -24,7 +24,7 @@ namespace Drabetro.Tools.Cryptography
         {
             try
             {
-                var str1 = string.Empty;
+                var encryptedHex = string.Empty;
                 var writeStream = new MemoryStream();
                 var cryptoStream = new CryptoStream(writeStream,
                     new TripleDESCryptoServiceProvider().CreateEncryptor(this.rgbClave, this.rgbSemilla),
@@ -32,18 +32,18 @@ namespace Drabetro.Tools.Cryptography
                 var bytes = new UTF8Encoding().GetBytes(this.OriginalString);
                 cryptoStream.Write(bytes, 0, bytes.Length);
                 cryptoStream.FlushFinalBlock();
-                var toArray = writeStream.ToArray();
+                var encryptedBytes = writeStream.ToArray();
                 cryptoStream.Close();
                 writeStream.Close();
-                foreach (var num in toArray)
+                foreach (var encryptedByte in encryptedBytes)
                 {
-                    var str2 = string.Format("{0:X}", num);
-                    if (str2.Length.Equals(1))
-                        str2 = "0" + str2;
-                    str1 += str2;
+                    var byteHex = string.Format("{0:X}", encryptedByte);
+                    if (byteHex.Length.Equals(1))
+                        byteHex = "0" + byteHex;
+                    encryptedHex += byteHex;
                 }
-                this.EncryptedString = str1;
-                return str1;
+                this.EncryptedString = encryptedHex;
+                return encryptedHex;
             }
             catch
             {
