@@ -15,20 +15,17 @@ namespace Drabetro.Tools.Strings
 
         public static string Left(this string value, int length)
         {
-            var result = value.Substring(0, length);
-            return result;
+            return value.Substring(0, length);
         }
 
         public static string Mid(this string value, int startIndex, int length)
         {
-            var result = value.Substring(startIndex, length);
-            return result;
+            return value.Substring(startIndex, length);
         }
 
         public static string Mid(this string value, int startIndex)
         {
-            var result = value.Substring(startIndex);
-            return result;
+            return value.Substring(startIndex);
         }
 
         public static bool ValidaEstructuraRfc(this string value)
