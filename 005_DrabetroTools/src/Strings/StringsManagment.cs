@@ -33,15 +33,15 @@ namespace Drabetro.Tools.Strings
             if (string.IsNullOrWhiteSpace(value)) return false;
             if (value.Length <= 11 || value.Length >= 14) return false;
 
-            var firtsN = 0;
+            var firstLetterIndex = 0;
             var estructuraCorrecta = true;
             if (value.Length == 12)
             {
                 value = "-" + value;
-                firtsN = 1;
+                firstLetterIndex = 1;
             }
 
-            for (var i = firtsN; i <= 3; i++)
+            for (var i = firstLetterIndex; i <= 3; i++)
                 if (!char.IsLetter(value[i]) && value[i] != '&')
                     estructuraCorrecta = false;
 
