@@ -38,12 +38,12 @@ namespace Drabetro.Pac.Profact.Services
       {
         // A new proxy is created per call, so no proxy state is shared between invocations.
         Timbrado consumoServicioWeb = new Timbrado();
-        object[] objArray = consumoServicioWeb.AsignaTimbresEmisor(this.usuarioIntegrador, this.rfcEmisor, numeroDeTimbres);
+        object[] resultado = consumoServicioWeb.AsignaTimbresEmisor(this.usuarioIntegrador, this.rfcEmisor, numeroDeTimbres);
         ResultadoGeneral resultadoGeneral = new ResultadoGeneral()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty
         };
         // Index 8 is optional in the service's reply array. A short array or a null entry throws
         // here, and the empty catch leaves DetalleError unset instead of failing the whole call.
@@ -51,7 +51,7 @@ namespace Drabetro.Pac.Profact.Services
         {
           // This assignment sits in its own try block, so a missing detail never discards the
           // fields already read from indexes 0 to 2.
-          resultadoGeneral.DetalleError = objArray[8].ToString();
+          resultadoGeneral.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -76,17 +76,17 @@ namespace Drabetro.Pac.Profact.Services
         Timbrado consumoServicioWeb = new Timbrado();
         // The folio is trimmed and uppercased before it is sent, so surrounding spaces and
         // lowercase UUIDs are normalized. A null folioFiscal throws here and is reported as -999.
-        object[] objArray = consumoServicioWeb.CancelaCFDIAck(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper());
+        object[] resultado = consumoServicioWeb.CancelaCFDIAck(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper());
         ResultadoCancelacion resultadoCancelacion = new ResultadoCancelacion()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString()
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString()
         };
         try
         {
-          resultadoCancelacion.DetalleError = objArray[8].ToString();
+          resultadoCancelacion.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -111,17 +111,17 @@ namespace Drabetro.Pac.Profact.Services
         Timbrado consumoServicioWeb = new Timbrado();
         // When obtenerAcuse is true, this calls the same acknowledgment operation as the
         // one-argument overload. When false, it calls the plain CancelaCFDI operation.
-        object[] objArray = obtenerAcuse ? consumoServicioWeb.CancelaCFDIAck(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper()) : consumoServicioWeb.CancelaCFDI(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper());
+        object[] resultado = obtenerAcuse ? consumoServicioWeb.CancelaCFDIAck(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper()) : consumoServicioWeb.CancelaCFDI(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper());
         ResultadoCancelacion resultadoCancelacion = new ResultadoCancelacion()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString()
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString()
         };
         try
         {
-          resultadoCancelacion.DetalleError = objArray[8].ToString();
+          resultadoCancelacion.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -144,22 +144,22 @@ namespace Drabetro.Pac.Profact.Services
       try
       {
         Timbrado consumoServicioWeb = new Timbrado();
-        object[] objArray = consumoServicioWeb.CancelaRetencion(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper());
+        object[] resultado = consumoServicioWeb.CancelaRetencion(this.usuarioIntegrador, this.rfcEmisor, folioFiscal.Trim().ToUpper());
         ResultadoCancelacion resultadoCancelacion = new ResultadoCancelacion()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty
         };
         // Unlike the other cancellation methods, a null Xml entry is tolerated here, and Xml stays
         // unset.
-        if (objArray[3] != null)
+        if (resultado[3] != null)
         {
-          resultadoCancelacion.Xml = objArray[3].ToString();
+          resultadoCancelacion.Xml = resultado[3].ToString();
         }
         try
         {
-          resultadoCancelacion.DetalleError = objArray[8].ToString();
+          resultadoCancelacion.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -184,17 +184,17 @@ namespace Drabetro.Pac.Profact.Services
         Timbrado consumoServicioWeb = new Timbrado();
         // Both identifiers are normalized. A null rfcReceptor throws and is reported as -999. This
         // operation does not send the issuer RFC.
-        object[] objArray = consumoServicioWeb.ConsultaCfdisRelacionados(this.usuarioIntegrador, folioFiscal.Trim().ToUpper(), rfcReceptor.Trim().ToUpper());
+        object[] resultado = consumoServicioWeb.ConsultaCfdisRelacionados(this.usuarioIntegrador, folioFiscal.Trim().ToUpper(), rfcReceptor.Trim().ToUpper());
         ResultadoConsultaComprobantesRelacionados comprobantesRelacionados = new ResultadoConsultaComprobantesRelacionados()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString()
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString()
         };
         try
         {
-          comprobantesRelacionados.DetalleError = objArray[8].ToString();
+          comprobantesRelacionados.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -217,17 +217,17 @@ namespace Drabetro.Pac.Profact.Services
       try
       {
         Timbrado consumoServicioWeb = new Timbrado();
-        object[] objArray = consumoServicioWeb.ConsultaEstatusSat(this.usuarioIntegrador, folioFiscal.Trim().ToUpper());
+        object[] resultado = consumoServicioWeb.ConsultaEstatusSat(this.usuarioIntegrador, folioFiscal.Trim().ToUpper());
         ResultadoConsultaEstatusSat consultaEstatusSat = new ResultadoConsultaEstatusSat()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString()
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString()
         };
         try
         {
-          consultaEstatusSat.DetalleError = objArray[8].ToString();
+          consultaEstatusSat.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -255,17 +255,17 @@ namespace Drabetro.Pac.Profact.Services
         Timbrado consumoServicioWeb = new Timbrado();
         // Unlike the other lookups, rfcReceptor is sent as given, without trimming or uppercasing.
         // The total may be null and is passed through as is.
-        object[] objArray = consumoServicioWeb.ConsultaEstatusSatExterno(this.usuarioIntegrador, folioFiscal.Trim().ToUpper(), this.rfcEmisor, rfcReceptor, total);
+        object[] resultado = consumoServicioWeb.ConsultaEstatusSatExterno(this.usuarioIntegrador, folioFiscal.Trim().ToUpper(), this.rfcEmisor, rfcReceptor, total);
         ResultadoConsultaEstatusSat consultaEstatusSatExterno = new ResultadoConsultaEstatusSat()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString()
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString()
         };
         try
         {
-          consultaEstatusSatExterno.DetalleError = objArray[8].ToString();
+          consultaEstatusSatExterno.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -290,17 +290,17 @@ namespace Drabetro.Pac.Profact.Services
       {
         Timbrado consumoServicioWeb = new Timbrado();
         // A null rfcReceptor throws before the service is called and ends as -999.
-        object[] objArray = consumoServicioWeb.ConsultaPeticionesPendientesCFDI(this.usuarioIntegrador, rfcReceptor.Trim().ToUpper());
+        object[] resultado = consumoServicioWeb.ConsultaPeticionesPendientesCFDI(this.usuarioIntegrador, rfcReceptor.Trim().ToUpper());
         ResultadoConsultaPeticionesPendientes listaPendientesSat = new ResultadoConsultaPeticionesPendientes()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString()
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString()
         };
         try
         {
-          listaPendientesSat.DetalleError = objArray[8].ToString();
+          listaPendientesSat.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -325,18 +325,18 @@ namespace Drabetro.Pac.Profact.Services
         Timbrado consumoServicioWeb = new Timbrado();
         // The folio is sent as given, without the Trim/ToUpper normalization used by the
         // cancellation and status calls.
-        object[] objArray = consumoServicioWeb.ObtieneCFDI(this.usuarioIntegrador, this.rfcEmisor, folioFiscal);
+        object[] resultado = consumoServicioWeb.ObtieneCFDI(this.usuarioIntegrador, this.rfcEmisor, folioFiscal);
         ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString(),
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString(),
           Tfd = new InformacionTimbreFiscalDigital()
         };
         try
         {
-          resultadoTimbrado.DetalleError = objArray[8].ToString();
+          resultadoTimbrado.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -397,18 +397,18 @@ namespace Drabetro.Pac.Profact.Services
       {
         Timbrado consumoServicioWeb = new Timbrado();
         // The folio is sent unnormalized, as in ObtieneComprobanteFiscalDigital.
-        object[] objArray = consumoServicioWeb.ObtieneRetencion(this.usuarioIntegrador, this.rfcEmisor, folioFiscal);
+        object[] resultado = consumoServicioWeb.ObtieneRetencion(this.usuarioIntegrador, this.rfcEmisor, folioFiscal);
         ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString(),
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString(),
           Tfd = new InformacionTimbreFiscalDigital()
         };
         try
         {
-          resultadoTimbrado.DetalleError = objArray[8].ToString();
+          resultadoTimbrado.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -466,16 +466,16 @@ namespace Drabetro.Pac.Profact.Services
       try
       {
         Timbrado consumoServicioWeb = new Timbrado();
-        object[] objArray = consumoServicioWeb.ObtieneTimbresDisponibles(this.usuarioIntegrador, this.rfcEmisor);
+        object[] resultado = consumoServicioWeb.ObtieneTimbresDisponibles(this.usuarioIntegrador, this.rfcEmisor);
         ResultadoTimbresDisponibles timbresDisponibles = new ResultadoTimbresDisponibles()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty
         };
         try
         {
-          timbresDisponibles.DetalleError = objArray[8].ToString();
+          timbresDisponibles.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -486,9 +486,9 @@ namespace Drabetro.Pac.Profact.Services
         {
           // Indexes 3, 4 and 5 hold acquired, consumed and available stamps. The available count
           // comes from the service and is not computed here, so it need not equal 3 minus 4.
-          timbresDisponibles.TotalTimbresAdquiridos = int.Parse(objArray[3].ToString());
-          timbresDisponibles.TotalTimbresConsumidos = int.Parse(objArray[4].ToString());
-          timbresDisponibles.TotalTimbresDisponibles = int.Parse(objArray[5].ToString());
+          timbresDisponibles.TotalTimbresAdquiridos = int.Parse(resultado[3].ToString());
+          timbresDisponibles.TotalTimbresConsumidos = int.Parse(resultado[4].ToString());
+          timbresDisponibles.TotalTimbresDisponibles = int.Parse(resultado[5].ToString());
         }
         return timbresDisponibles;
       }
@@ -510,16 +510,16 @@ namespace Drabetro.Pac.Profact.Services
         Timbrado consumoServicioWeb = new Timbrado();
         // The certificate and key are passed through as Base64 strings along with their password.
         // Nothing is validated before the call.
-        object[] objArray = consumoServicioWeb.RegistraEmisor(this.usuarioIntegrador, this.rfcEmisor, base64Cer, base64Key, contrasena);
+        object[] resultado = consumoServicioWeb.RegistraEmisor(this.usuarioIntegrador, this.rfcEmisor, base64Cer, base64Key, contrasena);
         ResultadoGeneral resultadoGeneral = new ResultadoGeneral()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty
         };
         try
         {
-          resultadoGeneral.DetalleError = objArray[8].ToString();
+          resultadoGeneral.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -545,18 +545,18 @@ namespace Drabetro.Pac.Profact.Services
         // "<a/>" becomes "PGEvPg==". A null preCfdi throws here and is reported as -999.
         string base64String = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(preCfdi));
         Timbrado consumoServicioWeb = new Timbrado();
-        object[] objArray = consumoServicioWeb.TimbraCFDI(this.usuarioIntegrador, base64String, idComprobante);
+        object[] resultado = consumoServicioWeb.TimbraCFDI(this.usuarioIntegrador, base64String, idComprobante);
         ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString(),
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString(),
           Tfd = new InformacionTimbreFiscalDigital()
         };
         try
         {
-          resultadoTimbrado.DetalleError = objArray[8].ToString();
+          resultadoTimbrado.DetalleError = resultado[8].ToString();
         }
         catch
         {
@@ -626,18 +626,18 @@ namespace Drabetro.Pac.Profact.Services
         // TimbrarComprobanteFiscalDigital.
         string base64String = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(preCfdi));
         Timbrado consumoServicioWeb = new Timbrado();
-        object[] objArray = consumoServicioWeb.TimbraRetencion(this.usuarioIntegrador, base64String, idComprobante);
+        object[] resultado = consumoServicioWeb.TimbraRetencion(this.usuarioIntegrador, base64String, idComprobante);
         ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado()
         {
-          TipoExcepcion = objArray[0] != null ? objArray[0].ToString() : string.Empty,
-          NumeroError = objArray[1] != null ? objArray[1].ToString() : string.Empty,
-          Descripcion = objArray[2] != null ? objArray[2].ToString() : string.Empty,
-          Xml = objArray[3].ToString(),
+          TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
+          NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
+          Descripcion = resultado[2] != null ? resultado[2].ToString() : string.Empty,
+          Xml = resultado[3].ToString(),
           Tfd = new InformacionTimbreFiscalDigital()
         };
         try
         {
-          resultadoTimbrado.DetalleError = objArray[8].ToString();
+          resultadoTimbrado.DetalleError = resultado[8].ToString();
         }
         catch
         {
