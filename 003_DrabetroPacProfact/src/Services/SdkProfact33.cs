@@ -349,8 +349,8 @@ namespace Drabetro.Pac.Profact.Services
         // Here the version comes from the returned XML itself, because no source document is
         // passed in. An unparsable Xml raises an exception that ends as a -999 result.
         xmlDocument.LoadXml(resultadoTimbrado.Xml);
-        XmlNode namedItem1 = xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("version") ?? xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("Version");
-        if (namedItem1.Value == "3.2")
+        XmlNode atributoVersion = xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("version") ?? xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("Version");
+        if (atributoVersion.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           // The complement's Any elements are searched by local name only, so the namespace prefix
@@ -364,7 +364,7 @@ namespace Drabetro.Pac.Profact.Services
           resultadoTimbrado.Tfd.Uuid = timbreFiscalDigital.UUID;
           resultadoTimbrado.Tfd.Version = timbreFiscalDigital.version;
         }
-        if (namedItem1.Value == "3.3")
+        if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
           XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName== "TimbreFiscalDigital"));
@@ -418,8 +418,8 @@ namespace Drabetro.Pac.Profact.Services
         XmlDocument xmlDocument = new XmlDocument();
         // The version comes from the root element of the returned XML (retenciones:Retenciones).
         xmlDocument.LoadXml(resultadoTimbrado.Xml);
-        XmlNode namedItem1 = xmlDocument.DocumentElement.Attributes.GetNamedItem("version") ?? xmlDocument.DocumentElement.Attributes.GetNamedItem("Version");
-        if (namedItem1.Value == "3.2")
+        XmlNode atributoVersion = xmlDocument.DocumentElement.Attributes.GetNamedItem("version") ?? xmlDocument.DocumentElement.Attributes.GetNamedItem("Version");
+        if (atributoVersion.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
@@ -431,7 +431,7 @@ namespace Drabetro.Pac.Profact.Services
           resultadoTimbrado.Tfd.Uuid = timbreFiscalDigital.UUID;
           resultadoTimbrado.Tfd.Version = timbreFiscalDigital.version;
         }
-        if (namedItem1.Value == "3.3")
+        if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
           XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
@@ -572,10 +572,10 @@ namespace Drabetro.Pac.Profact.Services
         // exactly. The attribute is looked up as lowercase "version" first and then as "Version",
         // so either spelling is accepted. If no element or neither attribute is found, the
         // exception is caught below and reported as -999.
-        XmlNode namedItem1 = xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("version") ?? xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("Version");
+        XmlNode atributoVersion = xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("version") ?? xmlDocument.GetElementsByTagName("cfdi:Comprobante")[0].Attributes.GetNamedItem("Version");
         // Only "3.2" and "3.3" fill Tfd. Any other version value returns a success result with an
         // empty InformacionTimbreFiscalDigital.
-        if (namedItem1.Value == "3.2")
+        if (atributoVersion.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           // First throws when the complement holds no TimbreFiscalDigital element. The outer catch
@@ -591,7 +591,7 @@ namespace Drabetro.Pac.Profact.Services
         }
         // Version 3.3 uses the Cfdiv33 entities and the Complemento11 stamp type. That type also
         // carries Leyenda and the provider's RFC, which the 3.2 branch never sets.
-        if (namedItem1.Value == "3.3")
+        if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
           XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
@@ -649,8 +649,8 @@ namespace Drabetro.Pac.Profact.Services
         // here from its root element (retenciones:Retenciones). The returned XML is then parsed with
         // the CFDI entities.
         xmlDocument.LoadXml(preCfdi);
-        XmlNode namedItem1 = xmlDocument.DocumentElement.Attributes.GetNamedItem("version") ?? xmlDocument.DocumentElement.Attributes.GetNamedItem("Version");
-        if (namedItem1.Value == "3.2")
+        XmlNode atributoVersion = xmlDocument.DocumentElement.Attributes.GetNamedItem("version") ?? xmlDocument.DocumentElement.Attributes.GetNamedItem("Version");
+        if (atributoVersion.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
@@ -662,7 +662,7 @@ namespace Drabetro.Pac.Profact.Services
           resultadoTimbrado.Tfd.Uuid = timbreFiscalDigital.UUID;
           resultadoTimbrado.Tfd.Version = timbreFiscalDigital.version;
         }
-        if (namedItem1.Value == "3.3")
+        if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
           XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
