@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv32;
@@ -355,7 +354,7 @@ namespace Drabetro.Pac.Profact.Services
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           // The complement's Any elements are searched by local name only, so the namespace prefix
           // does not matter.
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
           TimbreFiscalDigital timbreFiscalDigital = TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.noCertificadoSAT;
@@ -367,7 +366,7 @@ namespace Drabetro.Pac.Profact.Services
         if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName== "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=> c.LocalName== "TimbreFiscalDigital"));
           Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital timbreFiscalDigital = Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.NoCertificadoSAT;
@@ -422,7 +421,7 @@ namespace Drabetro.Pac.Profact.Services
         if (atributoVersion.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
           TimbreFiscalDigital timbreFiscalDigital = TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.noCertificadoSAT;
@@ -434,7 +433,7 @@ namespace Drabetro.Pac.Profact.Services
         if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=>c.LocalName== "TimbreFiscalDigital"));
           Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital timbreFiscalDigital = Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.NoCertificadoSAT;
@@ -580,7 +579,7 @@ namespace Drabetro.Pac.Profact.Services
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           // First throws when the complement holds no TimbreFiscalDigital element. The outer catch
           // then turns a stamp the service reported as successful into a -999 result.
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
           TimbreFiscalDigital timbreFiscalDigital = TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.noCertificadoSAT;
@@ -594,7 +593,7 @@ namespace Drabetro.Pac.Profact.Services
         if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
           Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital timbreFiscalDigital = Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.NoCertificadoSAT;
@@ -653,7 +652,7 @@ namespace Drabetro.Pac.Profact.Services
         if (atributoVersion.Value == "3.2")
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
           TimbreFiscalDigital timbreFiscalDigital = TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.noCertificadoSAT;
@@ -665,7 +664,7 @@ namespace Drabetro.Pac.Profact.Services
         if (atributoVersion.Value == "3.3")
         {
           Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(resultadoTimbrado.Xml);
-          XmlElement element = ((IEnumerable<XmlElement>) comprobante.Complemento.Any).First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
+          XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
           Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital timbreFiscalDigital = Drabetro.ComprobantesFiscalesDigitales.Entities.Complementos.Complemento11.TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
           resultadoTimbrado.Tfd.NoCertificadoSat = timbreFiscalDigital.NoCertificadoSAT;
