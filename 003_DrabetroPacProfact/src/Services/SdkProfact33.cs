@@ -481,7 +481,7 @@ namespace Drabetro.Pac.Profact.Services
         }
         // The counts are parsed only on success. On failure the three totals keep their defaults.
         // int.Parse throws on a null or non-numeric entry, which ends as a -999 result.
-        if (!(timbresDisponibles.NumeroError != "0"))
+        if (timbresDisponibles.NumeroError == "0")
         {
           // Indexes 3, 4 and 5 hold acquired, consumed and available stamps. The available count
           // comes from the service and is not computed here, so it need not equal 3 minus 4.
