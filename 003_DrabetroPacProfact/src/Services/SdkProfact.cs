@@ -202,14 +202,14 @@ namespace Drabetro.Pac.Profact.Services
                 XmlNodeList node = doc.GetElementsByTagName("cfdi:Comprobante");
                 XmlAttributeCollection attCol = node[0].Attributes;
                 // Version 3.2 uses the lowercase "version" attribute and 3.3 uses "Version", so
-                // both are tried. If neither is present, x.Value throws.
-                XmlNode x = attCol.GetNamedItem("version");
-                if (x == null)
-                    x = attCol.GetNamedItem("Version");
+                // both are tried. If neither is present, atributoVersion.Value throws.
+                XmlNode atributoVersion = attCol.GetNamedItem("version");
+                if (atributoVersion == null)
+                    atributoVersion = attCol.GetNamedItem("Version");
                 
                 // The 3.2 document classes and the lowercase members of the 3.2 stamp complement
                 // are used here.
-                if (x.Value == "3.2")
+                if (atributoVersion.Value == "3.2")
                 {
                     Comprobante comprobante = Comprobante.Deserialize(respuesta.Xml);
                     // First throws if there is no TimbreFiscalDigital element among the
@@ -225,7 +225,7 @@ namespace Drabetro.Pac.Profact.Services
                     respuesta.Tfd.Version = tfd.version;
                 }
 
-                if (x.Value == "3.3")
+                if (atributoVersion.Value == "3.3")
                 {
                     // Version 3.3 needs the Cfdiv33 classes and stamp complement 1.1. That
                     // complement also carries Leyenda and the certifying provider's tax ID, which
@@ -283,11 +283,11 @@ namespace Drabetro.Pac.Profact.Services
                 doc.LoadXml(respuesta.Xml);
                 
                 XmlAttributeCollection attCol = doc.DocumentElement.Attributes;
-                XmlNode x = attCol.GetNamedItem("version");
-                if (x == null)
-                    x = attCol.GetNamedItem("Version");
+                XmlNode atributoVersion = attCol.GetNamedItem("version");
+                if (atributoVersion == null)
+                    atributoVersion = attCol.GetNamedItem("Version");
                 
-                if (x.Value == "3.2")
+                if (atributoVersion.Value == "3.2")
                 {
                     Comprobante comprobante = Comprobante.Deserialize(respuesta.Xml);
                     var tfdNode = comprobante.Complemento.Any.First(c => c.LocalName == "TimbreFiscalDigital");
@@ -300,7 +300,7 @@ namespace Drabetro.Pac.Profact.Services
                     respuesta.Tfd.Version = tfd.version;
                 }
 
-                if (x.Value == "3.3")
+                if (atributoVersion.Value == "3.3")
                 {
                     Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(respuesta.Xml);
                     var tfdNode = comprobante.Complemento.Any.First(c => c.LocalName == "TimbreFiscalDigital");
@@ -432,11 +432,11 @@ namespace Drabetro.Pac.Profact.Services
 
                 XmlNodeList node = doc.GetElementsByTagName("cfdi:Comprobante");
                 XmlAttributeCollection attCol = node[0].Attributes;
-                XmlNode x = attCol.GetNamedItem("version");
-                if (x == null)
-                    x = attCol.GetNamedItem("Version");
+                XmlNode atributoVersion = attCol.GetNamedItem("version");
+                if (atributoVersion == null)
+                    atributoVersion = attCol.GetNamedItem("Version");
 
-                if (x.Value == "3.2")
+                if (atributoVersion.Value == "3.2")
                 {
                     // The stamp details are taken from the returned XML, which is the only copy
                     // that contains the TimbreFiscalDigital complement.
@@ -451,7 +451,7 @@ namespace Drabetro.Pac.Profact.Services
                     respuesta.Tfd.Version = tfd.version;
                 }
 
-                if (x.Value == "3.3")
+                if (atributoVersion.Value == "3.3")
                 {
                     Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(respuesta.Xml);
                     var tfdNode = comprobante.Complemento.Any.First(c => c.LocalName == "TimbreFiscalDigital");
@@ -507,11 +507,11 @@ namespace Drabetro.Pac.Profact.Services
                 doc.LoadXml(preCfdi);
 
                 XmlAttributeCollection attCol = doc.DocumentElement.Attributes;
-                XmlNode x = attCol.GetNamedItem("version");
-                if (x == null)
-                    x = attCol.GetNamedItem("Version");
+                XmlNode atributoVersion = attCol.GetNamedItem("version");
+                if (atributoVersion == null)
+                    atributoVersion = attCol.GetNamedItem("Version");
 
-                if (x.Value == "3.2")
+                if (atributoVersion.Value == "3.2")
                 {
                     Comprobante comprobante = Comprobante.Deserialize(respuesta.Xml);
                     var tfdNode = comprobante.Complemento.Any.First(c => c.LocalName == "TimbreFiscalDigital");
@@ -524,7 +524,7 @@ namespace Drabetro.Pac.Profact.Services
                     respuesta.Tfd.Version = tfd.version;
                 }
 
-                if (x.Value == "3.3")
+                if (atributoVersion.Value == "3.3")
                 {
                     Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante comprobante = Drabetro.ComprobantesFiscalesDigitales.Entities.Cfdiv33.Comprobante.Deserialize(respuesta.Xml);
                     var tfdNode = comprobante.Complemento.Any.First(c => c.LocalName == "TimbreFiscalDigital");
