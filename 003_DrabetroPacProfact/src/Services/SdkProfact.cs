@@ -197,10 +197,10 @@ namespace Drabetro.Pac.Profact.Services
                 doc.LoadXml(respuesta.Xml);
                 
                 // The match is on the literal prefixed name "cfdi:Comprobante", so a root that
-                // uses another prefix is not found. node[0] is then null, the next line throws,
+                // uses another prefix is not found. nodos[0] is then null, the next line throws,
                 // and the caller gets "-999".
-                XmlNodeList node = doc.GetElementsByTagName("cfdi:Comprobante");
-                XmlAttributeCollection attCol = node[0].Attributes;
+                XmlNodeList nodos = doc.GetElementsByTagName("cfdi:Comprobante");
+                XmlAttributeCollection attCol = nodos[0].Attributes;
                 // Version 3.2 uses the lowercase "version" attribute and 3.3 uses "Version", so
                 // both are tried. If neither is present, atributoVersion.Value throws.
                 XmlNode atributoVersion = attCol.GetNamedItem("version");
@@ -430,8 +430,8 @@ namespace Drabetro.Pac.Profact.Services
                 // "-999" even though a stamp may have been used.
                 doc.LoadXml(preCfdi);
 
-                XmlNodeList node = doc.GetElementsByTagName("cfdi:Comprobante");
-                XmlAttributeCollection attCol = node[0].Attributes;
+                XmlNodeList nodos = doc.GetElementsByTagName("cfdi:Comprobante");
+                XmlAttributeCollection attCol = nodos[0].Attributes;
                 XmlNode atributoVersion = attCol.GetNamedItem("version");
                 if (atributoVersion == null)
                     atributoVersion = attCol.GetNamedItem("Version");
