@@ -10,8 +10,8 @@ namespace Drabetro.SimpleErp.DataAcces.Central
         /// Private so contexts are created only through ConectarConBaseDeDatos with a full
         /// EntityConnection.
         /// </summary>
-        private DrabetroSimpleErpRepositorioCentralEntities(System.Data.Common.DbConnection connectionString, Boolean contextOwnsConnection = true)
-            : base(connectionString, contextOwnsConnection)
+        private DrabetroSimpleErpRepositorioCentralEntities(System.Data.Common.DbConnection conexion, Boolean contextOwnsConnection = true)
+            : base(conexion, contextOwnsConnection)
         {
         }
 
