@@ -45,9 +45,7 @@ namespace Drabetro.SimpleErp.DataAcces.Central
             
             var cnn = new System.Data.Entity.Core.EntityClient.EntityConnection(entityBuilder.ConnectionString);
 
-            DrabetroSimpleErpRepositorioCentralEntities dbForUsername = new DrabetroSimpleErpRepositorioCentralEntities(cnn, contextOwnsConnection);
-            
-            return dbForUsername;
+            return new DrabetroSimpleErpRepositorioCentralEntities(cnn, contextOwnsConnection);
 
             
         }
