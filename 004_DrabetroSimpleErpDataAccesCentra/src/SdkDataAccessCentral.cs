@@ -73,12 +73,12 @@ namespace Drabetro.SimpleErp.DataAcces.Central
         {
             try
             {
-                var connStr = new SqlConnection(sbConnectionSql.ConnectionString);
-                var command = new SqlCommand(strQuery, connStr);
-                connStr.Open();
+                var connection = new SqlConnection(sbConnectionSql.ConnectionString);
+                var command = new SqlCommand(strQuery, connection);
+                connection.Open();
                 command.ExecuteNonQuery();
-                connStr.Close();
-                connStr.Dispose();
+                connection.Close();
+                connection.Dispose();
                 return true;
             }
             catch (Exception ex)
