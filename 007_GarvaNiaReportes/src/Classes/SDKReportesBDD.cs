@@ -54,8 +54,8 @@ namespace GarvaNia.Reportes.Classes
                 // query compares strictly. Example: 2016-03-01 to 2016-03-31 gives CFECHA >
                 // 2016-02-29 00:00 and < 2016-04-01 00:00, so every time on the last day is
                 // included.
-                DateTime fecFinicial = DateTime.Parse(fechaInicial).AddDays(-1);
-                DateTime fecFfinal = DateTime.Parse(fechaFinal).AddDays(1);
+                DateTime limiteInicial = DateTime.Parse(fechaInicial).AddDays(-1);
+                DateTime limiteFinal = DateTime.Parse(fechaFinal).AddDays(1);
 
                 String strSQLString = "SELECT TTIPOFACTURA.CCODIGO, TFACTURA.CSERIE, TFACTURA.CFOLIO, TFACTURA.CUUID, TFACTURA.CFECHA, TFACTURA.CFECHATIMBRADO, TFACTURA.CIDCLIENTE, ";
                 strSQLString += "TFACTURA.CRFC, TFACTURA.CRAZONSOCIAL, TFACTURA.CCANCELADOSAT, TFACTURA.CESCFDI, TFACTURA.CTOTAL, TFACTURA.CCANCELADO, TFACTURA.CTOTALIVA16, TFACTURA.CNETO ";
@@ -71,15 +71,15 @@ namespace GarvaNia.Reportes.Classes
                 strSQLString += "TNOTACREDITO ON TTIPONOTACREDITO.CIDTIPONOTACREDITO = TNOTACREDITO.CIDTIPONOTACREDITO ";
                 strSQLString += "WHERE TNOTACREDITO.CFECHA  > @fechaInicial AND TNOTACREDITO.CFECHA < @fechaFinal ";
 
-                DataTable chequeo = new DataTable();
+                DataTable listado = new DataTable();
                 // Each call builds a fresh connection from the stored string. Fill opens and
                 // closes it itself, so the connection opened by the constructor is not used here.
                 this.connectionSql = new SqlConnection(sbConnectionSql.ConnectionString.ToString());
                 this.dataAdapterSQL = new SqlDataAdapter(strSQLString, this.connectionSql);
-                this.dataAdapterSQL.SelectCommand.Parameters.Add("@fechaInicial", SqlDbType.DateTime).Value = fecFinicial.Date;
-                this.dataAdapterSQL.SelectCommand.Parameters.Add("@fechaFinal", SqlDbType.DateTime).Value = fecFfinal.Date;
-                this.dataAdapterSQL.Fill(chequeo);
-                return chequeo;
+                this.dataAdapterSQL.SelectCommand.Parameters.Add("@fechaInicial", SqlDbType.DateTime).Value = limiteInicial.Date;
+                this.dataAdapterSQL.SelectCommand.Parameters.Add("@fechaFinal", SqlDbType.DateTime).Value = limiteFinal.Date;
+                this.dataAdapterSQL.Fill(listado);
+                return listado;
             }
             catch (Exception e)
             {
