@@ -33,7 +33,7 @@ namespace GarvaNia.Reportes.Classes
             this.sbConnectionSql.Password = password;
             try
             {
-                this.connectionSql = new SqlConnection(sbConnectionSql.ConnectionString.ToString());
+                this.connectionSql = new SqlConnection(sbConnectionSql.ConnectionString);
                 this.connectionSql.Open();
                 this.messageError = String.Empty;
             }
@@ -74,7 +74,7 @@ namespace GarvaNia.Reportes.Classes
                 DataTable listado = new DataTable();
                 // Each call builds a fresh connection from the stored string. Fill opens and
                 // closes it itself, so the connection opened by the constructor is not used here.
-                this.connectionSql = new SqlConnection(sbConnectionSql.ConnectionString.ToString());
+                this.connectionSql = new SqlConnection(sbConnectionSql.ConnectionString);
                 this.dataAdapterSQL = new SqlDataAdapter(strSQLString, this.connectionSql);
                 this.dataAdapterSQL.SelectCommand.Parameters.Add("@fechaInicial", SqlDbType.DateTime).Value = limiteInicial.Date;
                 this.dataAdapterSQL.SelectCommand.Parameters.Add("@fechaFinal", SqlDbType.DateTime).Value = limiteFinal.Date;
