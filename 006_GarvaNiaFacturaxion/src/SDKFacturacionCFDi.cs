@@ -65,20 +65,20 @@ namespace GarvaNia.Facturaxion {
                         // document per request. An empty list throws, and the catch block turns
                         // that into a null result with messageError set.
                         Timbrado.InformacionTimbre timbre = forma.Resultado.Informacion[0].Timbre;
-                        TimbreFiscalDigital comprobante_fiscal = new TimbreFiscalDigital();
+                        TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
                         Comprobante comprobante = Comprobante.Deserialize(preCfdi);
 
-                        comprobante_fiscal.FechaTimbrado = timbre.FechaTimbrado;
-                        comprobante_fiscal.noCertificadoSAT = timbre.noCertificadoSAT;
-                        comprobante_fiscal.selloCFD = timbre.selloCFD;
-                        comprobante_fiscal.selloSAT = timbre.selloSAT;
-                        comprobante_fiscal.UUID = timbre.UUID;
-                        comprobante_fiscal.version = timbre.version;
+                        timbreFiscal.FechaTimbrado = timbre.FechaTimbrado;
+                        timbreFiscal.noCertificadoSAT = timbre.noCertificadoSAT;
+                        timbreFiscal.selloCFD = timbre.selloCFD;
+                        timbreFiscal.selloSAT = timbre.selloSAT;
+                        timbreFiscal.UUID = timbre.UUID;
+                        timbreFiscal.version = timbre.version;
                         // Strips the XML declaration from the serialized stamp so the text can be
                         // set as an element's InnerXml; a declaration inside element content would
                         // make that assignment throw. The match is exact, so an encoding other
                         // than UTF-8 or different spacing leaves it in place.
-                        var information = comprobante_fiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
+                        var information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
 
                         System.Xml.XmlDocument xmlDocument = new XmlDocument();
                         // With no resolver, external entities and DTDs referenced by the
@@ -129,16 +129,16 @@ namespace GarvaNia.Facturaxion {
                     if (this.timbreFiscalDigital.GenerarTimbre(parametros.Serialize(), out resultado)) {
                         Timbrado.Timbrado forma = Timbrado.Timbrado.Deserialize(resultado);
                         Timbrado.InformacionTimbre timbre = forma.Resultado.Informacion[0].Timbre;
-                        TimbreFiscalDigital comprobante_fiscal = new TimbreFiscalDigital();
+                        TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
                         Comprobante comprobante = Comprobante.Deserialize(preCfdi);
 
-                        comprobante_fiscal.FechaTimbrado = timbre.FechaTimbrado;
-                        comprobante_fiscal.noCertificadoSAT = timbre.noCertificadoSAT;
-                        comprobante_fiscal.selloCFD = timbre.selloCFD;
-                        comprobante_fiscal.selloSAT = timbre.selloSAT;
-                        comprobante_fiscal.UUID = timbre.UUID;
-                        comprobante_fiscal.version = timbre.version;
-                        string information = comprobante_fiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
+                        timbreFiscal.FechaTimbrado = timbre.FechaTimbrado;
+                        timbreFiscal.noCertificadoSAT = timbre.noCertificadoSAT;
+                        timbreFiscal.selloCFD = timbre.selloCFD;
+                        timbreFiscal.selloSAT = timbre.selloSAT;
+                        timbreFiscal.UUID = timbre.UUID;
+                        timbreFiscal.version = timbre.version;
+                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
 
                         System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
                         xmlDocument.XmlResolver = null;
@@ -192,16 +192,16 @@ namespace GarvaNia.Facturaxion {
                     if (this.timbreFiscalDigital.GenerarTimbrePrueba(parametros.Serialize(), out resultado))
                     {
                         Timbrado.InformacionTimbre timbre = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Timbre;
-                        TimbreFiscalDigital comprobante_fiscal = new TimbreFiscalDigital();
+                        TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
                         Comprobante comprobante = Comprobante.Deserialize(preCfdi);
 
-                        comprobante_fiscal.FechaTimbrado = timbre.FechaTimbrado;
-                        comprobante_fiscal.noCertificadoSAT = timbre.noCertificadoSAT;
-                        comprobante_fiscal.selloCFD = timbre.selloCFD;
-                        comprobante_fiscal.selloSAT = timbre.selloSAT;
-                        comprobante_fiscal.UUID = timbre.UUID;
-                        comprobante_fiscal.version = timbre.version;
-                        string information = comprobante_fiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
+                        timbreFiscal.FechaTimbrado = timbre.FechaTimbrado;
+                        timbreFiscal.noCertificadoSAT = timbre.noCertificadoSAT;
+                        timbreFiscal.selloCFD = timbre.selloCFD;
+                        timbreFiscal.selloSAT = timbre.selloSAT;
+                        timbreFiscal.UUID = timbre.UUID;
+                        timbreFiscal.version = timbre.version;
+                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
 
                         System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
                         xmlDocument.XmlResolver = null;
@@ -234,16 +234,16 @@ namespace GarvaNia.Facturaxion {
                     if (this.timbreFiscalDigital.GenerarTimbre(parametros.Serialize(), out resultado))
                     {
                         Timbrado.InformacionTimbre timbre = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Timbre;
-                        TimbreFiscalDigital comprobante_fiscal = new TimbreFiscalDigital();
+                        TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
                         Comprobante comprobante = Comprobante.Deserialize(preCfdi);
 
-                        comprobante_fiscal.FechaTimbrado = timbre.FechaTimbrado;
-                        comprobante_fiscal.noCertificadoSAT = timbre.noCertificadoSAT;
-                        comprobante_fiscal.selloCFD = timbre.selloCFD;
-                        comprobante_fiscal.selloSAT = timbre.selloSAT;
-                        comprobante_fiscal.UUID = timbre.UUID;
-                        comprobante_fiscal.version = timbre.version;
-                        string information = comprobante_fiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
+                        timbreFiscal.FechaTimbrado = timbre.FechaTimbrado;
+                        timbreFiscal.noCertificadoSAT = timbre.noCertificadoSAT;
+                        timbreFiscal.selloCFD = timbre.selloCFD;
+                        timbreFiscal.selloSAT = timbre.selloSAT;
+                        timbreFiscal.UUID = timbre.UUID;
+                        timbreFiscal.version = timbre.version;
+                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
 
                         System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
                         xmlDocument.XmlResolver = null;
@@ -296,15 +296,15 @@ namespace GarvaNia.Facturaxion {
                     if (this.timbreFiscalDigital.GenerarTimbrePrueba(parametros.Serialize(), out resultado))
                     {
                         Timbrado.InformacionTimbre timbre = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Timbre;
-                        TimbreFiscalDigital comprobante_fiscal = new TimbreFiscalDigital();
+                        TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
 
-                        comprobante_fiscal.FechaTimbrado = timbre.FechaTimbrado;
-                        comprobante_fiscal.noCertificadoSAT = timbre.noCertificadoSAT;
-                        comprobante_fiscal.selloCFD = timbre.selloCFD;
-                        comprobante_fiscal.selloSAT = timbre.selloSAT;
-                        comprobante_fiscal.UUID = timbre.UUID;
-                        comprobante_fiscal.version = timbre.version;
-                        string information = comprobante_fiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
+                        timbreFiscal.FechaTimbrado = timbre.FechaTimbrado;
+                        timbreFiscal.noCertificadoSAT = timbre.noCertificadoSAT;
+                        timbreFiscal.selloCFD = timbre.selloCFD;
+                        timbreFiscal.selloSAT = timbre.selloSAT;
+                        timbreFiscal.UUID = timbre.UUID;
+                        timbreFiscal.version = timbre.version;
+                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
 
                         return information;
                     }
@@ -325,15 +325,15 @@ namespace GarvaNia.Facturaxion {
                     if (this.timbreFiscalDigital.GenerarTimbre(parametros.Serialize(), out resultado))
                     {
                         Timbrado.InformacionTimbre timbre = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Timbre;
-                        TimbreFiscalDigital comprobante_fiscal = new TimbreFiscalDigital();
+                        TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
 
-                        comprobante_fiscal.FechaTimbrado = timbre.FechaTimbrado;
-                        comprobante_fiscal.noCertificadoSAT = timbre.noCertificadoSAT;
-                        comprobante_fiscal.selloCFD = timbre.selloCFD;
-                        comprobante_fiscal.selloSAT = timbre.selloSAT;
-                        comprobante_fiscal.UUID = timbre.UUID;
-                        comprobante_fiscal.version = timbre.version;
-                        string information = comprobante_fiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
+                        timbreFiscal.FechaTimbrado = timbre.FechaTimbrado;
+                        timbreFiscal.noCertificadoSAT = timbre.noCertificadoSAT;
+                        timbreFiscal.selloCFD = timbre.selloCFD;
+                        timbreFiscal.selloSAT = timbre.selloSAT;
+                        timbreFiscal.UUID = timbre.UUID;
+                        timbreFiscal.version = timbre.version;
+                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
                         
                         return information;
                     }
