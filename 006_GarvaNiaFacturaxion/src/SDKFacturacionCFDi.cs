@@ -60,11 +60,11 @@ namespace GarvaNia.Facturaxion {
                     parametros.TextoXml = preCfdi;
                     
                     if (this.timbreFiscalDigital.GenerarTimbrePrueba(parametros.Serialize(), out resultado)) {
-                        Timbrado.Timbrado forma = Timbrado.Timbrado.Deserialize(resultado);
+                        Timbrado.Timbrado respuesta = Timbrado.Timbrado.Deserialize(resultado);
                         // Only the first Informacion entry is read, so the call assumes one
                         // document per request. An empty list throws, and the catch block turns
                         // that into a null result with messageError set.
-                        Timbrado.InformacionTimbre timbre = forma.Resultado.Informacion[0].Timbre;
+                        Timbrado.InformacionTimbre timbre = respuesta.Resultado.Informacion[0].Timbre;
                         TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
                         Comprobante comprobante = Comprobante.Deserialize(preCfdi);
 
@@ -107,8 +107,8 @@ namespace GarvaNia.Facturaxion {
                         // out by exact text match, leaving the stamp's own element directly under
                         // Complemento. If the serializer writes the prefix, namespace or attribute
                         // order differently, the wrapper survives in the output.
-                        forma.Resultado.Informacion[0].XML = comprobante.Serialize().Replace("<tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\">", "").Replace("</tfd:TimbreFiscalDigital>", "");
-                        return forma;
+                        respuesta.Resultado.Informacion[0].XML = comprobante.Serialize().Replace("<tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\">", "").Replace("</tfd:TimbreFiscalDigital>", "");
+                        return respuesta;
                     }
 
                     // On a rejected stamp the response is deserialized twice: once for the error
@@ -127,8 +127,8 @@ namespace GarvaNia.Facturaxion {
                     parametros.TextoXml = preCfdi;
 
                     if (this.timbreFiscalDigital.GenerarTimbre(parametros.Serialize(), out resultado)) {
-                        Timbrado.Timbrado forma = Timbrado.Timbrado.Deserialize(resultado);
-                        Timbrado.InformacionTimbre timbre = forma.Resultado.Informacion[0].Timbre;
+                        Timbrado.Timbrado respuesta = Timbrado.Timbrado.Deserialize(resultado);
+                        Timbrado.InformacionTimbre timbre = respuesta.Resultado.Informacion[0].Timbre;
                         TimbreFiscalDigital timbreFiscal = new TimbreFiscalDigital();
                         Comprobante comprobante = Comprobante.Deserialize(preCfdi);
 
@@ -153,8 +153,8 @@ namespace GarvaNia.Facturaxion {
 
                         comprobante.Complemento.Any.Add(tfd);
 
-                        forma.Resultado.Informacion[0].XML = comprobante.Serialize().Replace("<tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\">", "").Replace("</tfd:TimbreFiscalDigital>", "");
-                        return forma;
+                        respuesta.Resultado.Informacion[0].XML = comprobante.Serialize().Replace("<tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\">", "").Replace("</tfd:TimbreFiscalDigital>", "");
+                        return respuesta;
                     }
 
                     this.messageError = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Errores.Serialize();
