@@ -304,9 +304,7 @@ namespace GarvaNia.Facturaxion {
                         timbreFiscal.selloSAT = timbre.selloSAT;
                         timbreFiscal.UUID = timbre.UUID;
                         timbreFiscal.version = timbre.version;
-                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
-
-                        return information;
+                        return timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
                     }
 
                     this.messageError = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Errores.Serialize();
@@ -333,9 +331,7 @@ namespace GarvaNia.Facturaxion {
                         timbreFiscal.selloSAT = timbre.selloSAT;
                         timbreFiscal.UUID = timbre.UUID;
                         timbreFiscal.version = timbre.version;
-                        string information = timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
-                        
-                        return information;
+                        return timbreFiscal.Serialize().Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "");
                     }
 
                     this.messageError = Timbrado.Timbrado.Deserialize(resultado).Resultado.Informacion[0].Errores.Serialize();
@@ -359,7 +355,6 @@ namespace GarvaNia.Facturaxion {
         public Cancelacion.Resultado CancelarComprobanteFiscalDigital(string rfcEmisor, List<string> listadoUuid, bool prueba)
         {
             string resultado;
-            Cancelacion.Resultado cancelacion;
             this.messageError = string.Empty;
 
             try
@@ -391,21 +386,17 @@ namespace GarvaNia.Facturaxion {
                 {
                     if (this.timbreFiscalDigital.ReportarCancelacionPrueba(xml, out resultado))
                     {
-                        cancelacion = Cancelacion.Resultado.Deserialize(resultado);
-                        return cancelacion;
+                        return Cancelacion.Resultado.Deserialize(resultado);
                     }
-                    cancelacion = Cancelacion.Resultado.Deserialize(resultado);
-                    return cancelacion;
+                    return Cancelacion.Resultado.Deserialize(resultado);
                 }
                 else
                 {
                     if (this.timbreFiscalDigital.ReportarCancelacion(xml, out resultado))
                     {
-                        cancelacion = Cancelacion.Resultado.Deserialize(resultado);
-                        return cancelacion;
+                        return Cancelacion.Resultado.Deserialize(resultado);
                     }
-                    cancelacion = Cancelacion.Resultado.Deserialize(resultado);
-                    return cancelacion;
+                    return Cancelacion.Resultado.Deserialize(resultado);
                 }
             }
             catch (Exception ex)
