@@ -297,8 +297,8 @@ namespace GarvaNia.Reportes.Excel
             if (listado.Rows.Count > 0)
             {
                 DateTime[] fechas = listado.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["CFECHA"])).ToArray();
-                row2.Append(CeldaValor("E3", fechas.Min(), 2U));
-                row3.Append(CeldaValor("E4", fechas.Max(), 2U));
+                row2.Append(CeldaFecha("E3", fechas.Min(), 2U));
+                row3.Append(CeldaFecha("E4", fechas.Max(), 2U));
             }
 
             // Headings are shared strings 3 to 15, in columns A to M.
@@ -338,7 +338,7 @@ namespace GarvaNia.Reportes.Excel
                     }
                     else if (partes[1] == "F")
                     {
-                        row.Append(CeldaValor(referencia, Convert.ToDateTime(valor), 2U));
+                        row.Append(CeldaFecha(referencia, Convert.ToDateTime(valor), 2U));
                     }
                     else
                     {
@@ -415,7 +415,7 @@ namespace GarvaNia.Reportes.Excel
         }
 
         // Dates are stored as OLE Automation serial numbers, which is how the sheet counts days.
-        private static Cell CeldaValor(string referencia, DateTime fecha, uint estilo)
+        private static Cell CeldaFecha(string referencia, DateTime fecha, uint estilo)
         {
             return CeldaNumero(referencia, fecha.ToOADate(), estilo);
         }
