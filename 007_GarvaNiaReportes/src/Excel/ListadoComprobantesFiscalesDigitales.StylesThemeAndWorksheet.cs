@@ -303,7 +303,7 @@ namespace GarvaNia.Reportes.Excel
 
             // Headings are shared strings 3 to 15, in columns A to M.
             Row row4 = new Row() { RowIndex = (UInt32Value)7U };
-            for (int columna = 0; columna < 13; columna++)
+            for (int columna = 0; columna < columnasListado.Length; columna++)
             {
                 row4.Append(CeldaTextoCompartido(columnasListado[columna].Substring(0, 1) + "7", columna + 3));
             }
