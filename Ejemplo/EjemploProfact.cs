@@ -17,11 +17,11 @@ namespace Ejemplo
 
         private static string Cfdi(string version, string total, string relacionado = null)
         {
-            var a = version == "3.2" ? new[] { "version", "sello", "total", "rfc" } : new[] { "Version", "Sello", "Total", "Rfc" };
-            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/3\" " + a[0] + "=\"" + version + "\" " +
-                a[1] + "=\"U2VsbG9EZWxFbWlzb3I=\" " + a[2] + "=\"" + total + "\">" +
+            var atributos = version == "3.2" ? new[] { "version", "sello", "total", "rfc" } : new[] { "Version", "Sello", "Total", "Rfc" };
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/3\" " + atributos[0] + "=\"" + version + "\" " +
+                atributos[1] + "=\"U2VsbG9EZWxFbWlzb3I=\" " + atributos[2] + "=\"" + total + "\">" +
                 (relacionado == null ? "" : "<cfdi:CfdiRelacionados TipoRelacion=\"01\"><cfdi:CfdiRelacionado UUID=\"" + relacionado + "\"/></cfdi:CfdiRelacionados>") +
-                "<cfdi:Emisor " + a[3] + "=\"" + Rfc + "\"/><cfdi:Receptor " + a[3] + "=\"" + Receptor + "\"/><cfdi:Conceptos/></cfdi:Comprobante>";
+                "<cfdi:Emisor " + atributos[3] + "=\"" + Rfc + "\"/><cfdi:Receptor " + atributos[3] + "=\"" + Receptor + "\"/><cfdi:Conceptos/></cfdi:Comprobante>";
         }
 
         private const string Retencion =
