@@ -645,8 +645,7 @@ def existe_bd(nombre):
 
 
 def bases():
-    nombres = ["master"] + sorted(f[:-7] for f in os.listdir(CARPETA) if f.endswith(".sqlite") and f != "master.sqlite")
-    return nombres
+    return ["master"] + sorted(f[:-7] for f in os.listdir(CARPETA) if f.endswith(".sqlite") and f != "master.sqlite")
 
 
 def db_id(nombre):
