@@ -746,8 +746,7 @@ class Sesion:
             r = reescribir(fs, textos)
             if p0 == "CREATE" and "INDEX" in [pal(x) for x in s]:
                 sin = [x for x in r if pal(x) not in ("CLUSTERED", "NONCLUSTERED")]
-                sin = sin[:cierre(sin, sin.index("(")) + 1]
-                r = sin
+                r = sin[:cierre(sin, sin.index("(")) + 1]
             texto = "".join(r)
         self.catalogo(texto)
         return self.ejecutar(texto, parametros, p0, fin)
