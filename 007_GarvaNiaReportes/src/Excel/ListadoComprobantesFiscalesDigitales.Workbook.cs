@@ -47,7 +47,7 @@ namespace GarvaNia.Reportes.Excel
             DefinedName definedName1 = new DefinedName() { Name = "_xlnm._FilterDatabase", LocalSheetId = 0U, Hidden = true };
             // Excel's reserved autofilter name. It covers only the header row, row 7, across
             // columns A to M, which is 13 columns. Excel extends the filter down over the data
-            // below it. The sheet name is embedded in this text, so renaming the sheet on line 32
+            // below it. The sheet name is embedded in this text, so renaming the sheet above
             // means changing it here too. Adding a column past M means widening this range.
             definedName1.Text = "REPORTE!$A$7:$M$7";
             // The names from here to the end of the list point at #REF!, so they exist but resolve
