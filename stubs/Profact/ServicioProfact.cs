@@ -5,7 +5,7 @@
 // 1.1 otherwise) sealed with its own key, keeps them by UUID, cancels them with an acknowledgement and
 // answers SAT status, pending cancellation requests and related documents from what it holds.
 // Every reply is the service's positional array: 0 exception type, 1 error number ("0" is success),
-// 2 description, 3 XML (4 and 5 the used and left stamps for the balance), 8 error detail.
+// 2 description, 3 XML (for the balance, 3, 4 and 5 the bought, used and left stamps), 8 error detail.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
