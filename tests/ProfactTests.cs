@@ -43,7 +43,7 @@ namespace Enterprise.Tests
         [Fact]
         public void TimbraPreCfdi32Y33YDevuelveLosDatosDelTimbre()
         {
-            var usuario = Usuario(3);
+            var usuario = Usuario(6);
             var r32 = new SdkProfact(usuario, Rfc).TimbrarComprobanteFiscalDigital(Cfdi32, "F-1");
             Assert.Equal("0", r32.NumeroError);
             Assert.Equal("1.0", r32.Tfd.Version);
@@ -64,6 +64,15 @@ namespace Enterprise.Tests
                 Assert.Equal(UuidDe(r.Xml), r.Tfd.Uuid);
                 Assert.NotEmpty(r.Tfd.NoCertificadoSat);
                 Assert.NotEmpty(r.Tfd.RfcProveedorCertificacion);
+            }
+
+            // A root without the cfdi prefix is stamped, but not read back: the -999 result keeps the stamped XML.
+            var sinPrefijo = Cfdi33().Replace("cfdi:", "").Replace("xmlns:cfdi", "xmlns");
+            foreach (var r in new[] { new SdkProfact(usuario, Rfc).TimbrarComprobanteFiscalDigital(sinPrefijo, "F-4"),
+                new SdkProfact33(usuario, Rfc).TimbrarComprobanteFiscalDigital(sinPrefijo, "F-5"), new SdkProfact40(usuario, Rfc).TimbrarComprobanteFiscalDigital(sinPrefijo, "F-6") })
+            {
+                Assert.Equal("-999", r.NumeroError);
+                Assert.Matches("^[0-9A-F-]{36}$", UuidDe(r.Xml));
             }
         }
 

@@ -403,6 +403,7 @@ namespace Drabetro.Pac.Profact.Services
         /// </summary>
         public ResultadoTimbrado TimbrarComprobanteFiscalDigital(string preCfdi, string idComprobante)
         {
+            ResultadoTimbrado respuesta = null;
             try
             {
                 // The service takes the document as base64 of its UTF-8 bytes. For example, "<a/>"
@@ -410,7 +411,7 @@ namespace Drabetro.Pac.Profact.Services
                 var base64Cfdi = Convert.ToBase64String(Encoding.UTF8.GetBytes(preCfdi));
                 Timbrado timbrado = new Timbrado();
                 object[] resultado = timbrado.TimbraCFDI(usuarioIntegrador, base64Cfdi, idComprobante);
-                ResultadoTimbrado respuesta = new ResultadoTimbrado()
+                respuesta = new ResultadoTimbrado()
                 {
                     TipoExcepcion = resultado[0].ToString(),
                     NumeroError = resultado[1].ToString(),
@@ -427,7 +428,7 @@ namespace Drabetro.Pac.Profact.Services
                 // The version is read from the unsigned input, not from the returned XML, because
                 // the service keeps the version of what it stamps. Parsing happens only after a
                 // successful stamp, so malformed input that the service still accepted reports
-                // "-999" even though a stamp may have been used.
+                // "-999" even though a stamp may have been used; that result keeps the stamped XML.
                 doc.LoadXml(preCfdi);
 
                 XmlNodeList nodos = doc.GetElementsByTagName("cfdi:Comprobante");
@@ -474,7 +475,8 @@ namespace Drabetro.Pac.Profact.Services
                 {
                     TipoExcepcion = ex.Message,
                     Descripcion = "No se pudo consumir el servicio web TimbrarComprobanteFiscalDigital.",
-                    NumeroError = "-999"
+                    NumeroError = "-999",
+                    Xml = respuesta != null ? respuesta.Xml : null
                 };
             }
         }

@@ -538,6 +538,7 @@ namespace Drabetro.Pac.Profact.Services
 
     public ResultadoTimbrado TimbrarComprobanteFiscalDigital(string preCfdi, string idComprobante)
     {
+      ResultadoTimbrado resultadoTimbrado = null;
       try
       {
         // The service expects the document as Base64 of its UTF-8 bytes. For example, the text
@@ -545,7 +546,7 @@ namespace Drabetro.Pac.Profact.Services
         string base64String = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(preCfdi));
         Timbrado consumoServicioWeb = new Timbrado();
         object[] resultado = consumoServicioWeb.TimbraCFDI(this.usuarioIntegrador, base64String, idComprobante);
-        ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado()
+        resultadoTimbrado = new ResultadoTimbrado()
         {
           TipoExcepcion = resultado[0] != null ? resultado[0].ToString() : string.Empty,
           NumeroError = resultado[1] != null ? resultado[1].ToString() : string.Empty,
@@ -578,7 +579,8 @@ namespace Drabetro.Pac.Profact.Services
         {
           Comprobante comprobante = Comprobante.Deserialize(resultadoTimbrado.Xml);
           // First throws when the complement holds no TimbreFiscalDigital element. The outer catch
-          // then turns a stamp the service reported as successful into a -999 result.
+          // then turns a stamp the service reported as successful into a -999 result that keeps the
+          // stamped XML.
           XmlElement element = comprobante.Complemento.Any.First<XmlElement>((c=> c.LocalName == "TimbreFiscalDigital"));
           TimbreFiscalDigital timbreFiscalDigital = TimbreFiscalDigital.Deserialize(element.OuterXml);
           resultadoTimbrado.Tfd.FechaTimbrado = timbreFiscalDigital.FechaTimbrado;
@@ -612,7 +614,8 @@ namespace Drabetro.Pac.Profact.Services
         {
           TipoExcepcion = ex.Message,
           Descripcion = "No se pudo consumir el servicio web TimbrarComprobanteFiscalDigital.",
-          NumeroError = "-999"
+          NumeroError = "-999",
+          Xml = resultadoTimbrado != null ? resultadoTimbrado.Xml : null
         };
       }
     }

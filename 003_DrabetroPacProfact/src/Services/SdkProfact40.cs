@@ -656,6 +656,7 @@ namespace Drabetro.Pac.Profact.Services
         /// <returns>Entidad ResultadoTimbrado</returns>
         public ResultadoTimbrado TimbrarComprobanteFiscalDigital(string preCfdi, string idComprobante)
         {
+            ResultadoTimbrado resultadoTimbrado = null;
             try
             {
                 // The service expects the document as Base64 of its UTF-8 bytes, so the XML text
@@ -666,7 +667,7 @@ namespace Drabetro.Pac.Profact.Services
 
                 Object[] resultado = servicio.TimbraCFDI(usuarioIntegrador, cfdi64, idComprobante);
 
-                ResultadoTimbrado resultadoTimbrado = new ResultadoTimbrado
+                resultadoTimbrado = new ResultadoTimbrado
                 {
                     TipoExcepcion = resultado[0].ToString(),
                     NumeroError = resultado[1].ToString(),
@@ -716,8 +717,8 @@ namespace Drabetro.Pac.Profact.Services
                 {
                     Cfdi33.Comprobante comprobante = Cfdi33.Comprobante.Deserialize(resultadoTimbrado.Xml);
                     // First throws when no TimbreFiscalDigital element is present; the outer catch
-                    // then replaces the whole server result, including the stamped XML, with the
-                    // -999 result.
+                    // then replaces the server result with the -999 result, which keeps only the
+                    // stamped XML.
                     XmlElement complemento = comprobante.Complemento.Any.First(c => c.LocalName == "TimbreFiscalDigital");
                     Tfd11.TimbreFiscalDigital tfd = Tfd11.TimbreFiscalDigital.Deserialize(complemento.OuterXml);
                     resultadoTimbrado.Tfd.FechaTimbrado = tfd.FechaTimbrado;
@@ -738,7 +739,8 @@ namespace Drabetro.Pac.Profact.Services
                 {
                     TipoExcepcion = ex.Message,
                     Descripcion = "No se pudo consumir el servicio web TimbrarComprobanteFiscalDigital.",
-                    NumeroError = "-999"
+                    NumeroError = "-999",
+                    Xml = resultadoTimbrado != null ? resultadoTimbrado.Xml : null
                 };
             }
 
