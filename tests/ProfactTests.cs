@@ -122,6 +122,7 @@ namespace Enterprise.Tests
             var conMotivo = new SdkProfact40(usuario, Rfc).CancelarComprobanteFiscalDigital(uuids[2], "01", uuids[3]);
             Assert.Equal("0", conMotivo.NumeroError);
             Assert.Contains("<Motivo>01</Motivo><FolioSustitucion>" + uuids[3] + "</FolioSustitucion>", conMotivo.Xml);
+            Assert.Equal("205", new SdkProfact40(usuario, Rfc).CancelarComprobanteFiscalDigitalExterno(uuids[4], Receptor, 117m, false, "02", "").NumeroError);
             var externo = new SdkProfact40(usuario, Rfc).CancelarComprobanteFiscalDigitalExterno(uuids[4], Receptor, 116m, true, "02", "");
             Assert.Equal("0", externo.NumeroError);
             Assert.Contains(uuids[4], externo.Xml);

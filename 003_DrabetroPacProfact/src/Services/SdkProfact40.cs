@@ -169,8 +169,9 @@ namespace Drabetro.Pac.Profact.Services
 
                 Object[] resultado;
 
-                // The Ack variant sends the receiver RFC and total, so the service can identify a
-                // document issued outside this account.
+                // Only the Ack variant sends the receiver RFC and total, so the service can identify
+                // a document issued outside this account; both branches use it, and the
+                // acknowledgement also comes back when obtenerAcuse is false.
                 if (obtenerAcuse)
                 {
                     resultado = servicio.CancelaCFDIAckExterno40(usuarioIntegrador, rfcEmisor,
@@ -178,7 +179,7 @@ namespace Drabetro.Pac.Profact.Services
                 }
                 else
                 {
-                    resultado = servicio.CancelaCFDI40(usuarioIntegrador, rfcEmisor, folioFiscal.Trim().ToUpper(), motivoCancelacion, folioUUIDSustitucion);
+                    resultado = servicio.CancelaCFDIAckExterno40(usuarioIntegrador, rfcEmisor, folioFiscal.Trim().ToUpper(), rfcReceptor, total, motivoCancelacion, folioUUIDSustitucion);
 
                 }
 
